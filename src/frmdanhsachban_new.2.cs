@@ -1,9 +1,6 @@
 using CauHinhSerVer_version2;
 using PellaLio.Admin;
 using PellaLio.DataAccess;
-using PellaLio.Lanhdoc;
-using PellaLio.Report;
-using PellaLio.bangkeban;
 using DevComponents.DotNetBar;
 using System;
 using System.Data;

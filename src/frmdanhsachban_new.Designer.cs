@@ -701,5 +701,78 @@ namespace PellaLio.Admin
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton012);
 			}
 		}
+
+		/// <summary>
+		/// Builds the table list: a title, the 6 x 5 grid of table buttons and a status line in one
+		/// panel, and the refresh timer. Table n's button sits in cell n-1, row by row, and is wired to
+		/// its TableButtonNNClick2 handler; the loaded rows are applied to the buttons by cell.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.contentGroupPanel = new DevComponents.DotNetBar.Controls.GroupPanel();
+			this.titleLabel = new LabelX();
+			this.statusLabel = new LabelX();
+			this.tableLayout = new TableLayoutPanel();
+			this.refreshTimer = new Timer(this.components);
+			Button[] buttons =
+			{
+				this.tableButton01 = new Button(), this.tableButton02 = new Button(), this.tableButton03 = new Button(),
+				this.tableButton04 = new Button(), this.tableButton05 = new Button(), this.tableButton06 = new Button(),
+				this.tableButton07 = new Button(), this.tableButton08 = new Button(), this.tableButton09 = new Button(),
+				this.tableButton1010 = new Button(), this.tableButton1110 = new Button(), this.tableButton1210 = new Button(),
+				this.tableButton135 = new Button(), this.tableButton1410 = new Button(), this.tableButton15 = new Button(),
+				this.tableButton16 = new Button(), this.tableButton17 = new Button(), this.tableButton18 = new Button(),
+				this.tableButton19 = new Button(), this.tableButton20 = new Button(), this.tableButton21 = new Button(),
+				this.tableButton222 = new Button(), this.tableButton23 = new Button(), this.tableButton238 = new Button(),
+				this.tableButton239 = new Button(), this.tableButton240 = new Button(), this.tableButton241 = new Button(),
+				this.tableButton242 = new Button(), this.tableButton243 = new Button(), this.tableButton244 = new Button()
+			};
+			EventHandler[] clicks =
+			{
+				this.TableButton01Click2, this.TableButton02Click2, this.TableButton03Click2, this.TableButton04Click2,
+				this.TableButton05Click2, this.TableButton06Click2, this.TableButton07Click2, this.TableButton08Click2,
+				this.TableButton09Click2, this.TableButton10Click2, this.TableButton11Click2, this.TableButton12Click2,
+				this.TableButton13Click2, this.TableButton14Click2, this.TableButton15Click2, this.TableButton16Click2,
+				this.TableButton17Click2, this.TableButton18Click2, this.TableButton19Click2, this.TableButton20Click2,
+				this.TableButton21Click2, this.TableButton22Click2, this.TableButton23Click2, this.TableButton24Click2,
+				this.TableButton25Click2, this.TableButton26Click2, this.TableButton27Click2, this.TableButton28Click2,
+				this.TableButton29Click2, this.TableButton30Click2
+			};
+			this.tableLayout.Dock = DockStyle.Fill;
+			this.tableLayout.ColumnCount = 6;
+			this.tableLayout.RowCount = 5;
+			for (int column = 0; column < this.tableLayout.ColumnCount; column++)
+			{
+				this.tableLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F / this.tableLayout.ColumnCount));
+			}
+			for (int row = 0; row < this.tableLayout.RowCount; row++)
+			{
+				this.tableLayout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F / this.tableLayout.RowCount));
+			}
+			for (int i = 0; i < buttons.Length; i++)
+			{
+				buttons[i].Dock = DockStyle.Fill;
+				buttons[i].Font = new System.Drawing.Font("DejaVu Sans", 14F, System.Drawing.FontStyle.Bold);
+				buttons[i].Click += clicks[i];
+				this.tableLayout.Controls.Add(buttons[i], i % this.tableLayout.ColumnCount, i / this.tableLayout.ColumnCount);
+			}
+			this.titleLabel.Dock = DockStyle.Top;
+			this.titleLabel.Height = 36;
+			this.titleLabel.Font = new System.Drawing.Font("DejaVu Sans", 16F, System.Drawing.FontStyle.Bold);
+			this.titleLabel.Text = "Danh sách bàn";
+			this.statusLabel.Dock = DockStyle.Bottom;
+			this.statusLabel.Height = 24;
+			this.contentGroupPanel.Dock = DockStyle.Fill;
+			this.contentGroupPanel.Controls.Add(this.tableLayout);
+			this.contentGroupPanel.Controls.Add(this.titleLabel);
+			this.contentGroupPanel.Controls.Add(this.statusLabel);
+			this.refreshTimer.Interval = 10000;
+			this.refreshTimer.Tick += new EventHandler(this.refreshTimer_Tick);
+			this.ClientSize = new System.Drawing.Size(900, 560);
+			this.Controls.Add(this.contentGroupPanel);
+			this.Text = "Danh sách bàn";
+			this.Load += new EventHandler(this.frmdanhsachban_new_Load);
+		}
 	}
 }

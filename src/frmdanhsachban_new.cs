@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Validator;
 
 namespace PellaLio.Admin
 {
@@ -469,6 +468,77 @@ namespace PellaLio.Admin
             // the exception is then in e.Error rather than raised, so this handler is where a
             // failed load shows up.
             this.loadWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.loadWorker_RunWorkerCompleted);
+        }
+
+        /// <summary>
+        /// Starts the first load of the table states and the timer that refreshes them.
+        /// </summary>
+        private void frmdanhsachban_new_Load(object sender, System.EventArgs e)
+        {
+            this.loadWorker.WorkerReportsProgress = true;
+            this.loadWorker.RunWorkerAsync();
+            this.refreshTimer.Start();
+        }
+
+        /// <summary>
+        /// Refreshes the table states unless the previous load is still running.
+        /// </summary>
+        private void refreshTimer_Tick(object sender, System.EventArgs e)
+        {
+            if (!this.loadWorker.IsBusy)
+            {
+                this.loadWorker.RunWorkerAsync();
+            }
+        }
+
+        /// <summary>
+        /// Worker thread: returns one row a dining table, in table order, with the number of its
+        /// open bookings. It touches no control.
+        /// </summary>
+        private void loadWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            this.loadWorker.ReportProgress(0);
+            e.Result = this.connection.GetDataTable(
+                "select l.ID, l.banan, (select count(*) from qlyTrangThaiBanHang_new t where t.SoBan = l.banan) as sodatban " +
+                "from frmbanandopnha_listbanan_1 l order by l.ID");
+        }
+
+        private void loadWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this.statusLabel.Text = "Đang tải danh sách bàn...";
+        }
+
+        /// <summary>
+        /// UI thread: keeps the result in dt (a refresh goes through dt_refesh) and applies row k to
+        /// the button in cell k-1 of the grid; a failed load shows its error in the status line.
+        /// </summary>
+        private void loadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                this.statusText = "Lỗi tải danh sách bàn: " + e.Error.Message;
+            }
+            else
+            {
+                if (this.dt == null)
+                {
+                    this.dt = (DataTable)e.Result;
+                }
+                else
+                {
+                    this.dt_refesh = (DataTable)e.Result;
+                    this.dt = this.dt_refesh;
+                }
+                int columns = this.tableLayout.ColumnCount;
+                for (int k = 0; k < this.dt.Rows.Count && k < this.tableLayout.Controls.Count; k++)
+                {
+                    Control button = this.tableLayout.GetControlFromPosition(k % columns, k / columns);
+                    button.Text = this.dt.Rows[k]["banan"].ToString();
+                    Utility.Cls.Set_Button_layout(button, System.Convert.ToInt32(this.dt.Rows[k]["sodatban"]) > 0);
+                }
+                this.statusText = "Cập nhật lúc " + System.DateTime.Now.ToString("HH:mm:ss");
+            }
+            this.statusLabel.Text = this.statusText;
         }
     }
 }
