@@ -34,8 +34,8 @@ namespace PellaLio.Admin
             }
             Controls.AddRange(new Control[]
             {
-                new LabelX { Text = "Bàn", Location = new Point(12, 12) }, cmbban,
-                new LabelX { Text = "Tên khách", Location = new Point(12, 44) }, txttenkhach,
+                new LabelX { Text = "Bàn", Location = new Point(12, 15), AutoSize = true }, cmbban,
+                new LabelX { Text = "Tên khách", Location = new Point(12, 47), AutoSize = true }, txttenkhach,
                 btnluu, btntraban, btndong
             });
             btnluu.Click += btnluu_Click;
