@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using PellaLio.ChucNang;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
-using PellaLio.Forms.Report;
 using CauHinhSerVer_version2;
 using Microsoft.VisualBasic;
 namespace PellaLio.Admin

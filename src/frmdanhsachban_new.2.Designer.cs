@@ -12,11 +12,6 @@ namespace PellaLio.Admin
     {
         #region  phan su kien
 
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void TableButton30Click3(object sender, System.EventArgs e)
         {
             string soban = ControlText.lxn(InstanceHolder268.npd(TableButton302));
@@ -719,7 +714,7 @@ namespace PellaLio.Admin
 
         private void TableButton2Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(job));
+            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton201));
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -730,7 +725,7 @@ namespace PellaLio.Admin
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
                 DialogRunner.lzp(_Sua);
-                InstanceHolder070.mzv(this, soban, job);
+                InstanceHolder070.mzv(this, soban, TableButton201);
             }
             else
             {
@@ -738,7 +733,7 @@ namespace PellaLio.Admin
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
-                InstanceHolder070.mzv(this, soban, job);
+                InstanceHolder070.mzv(this, soban, TableButton201);
             }
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.Metro;
 using PellaLio;
 using App.Holders;
 

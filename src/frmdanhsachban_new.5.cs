@@ -9,16 +9,6 @@ namespace PellaLio.Admin
     {
 
         /// <summary>
-        /// Doubles each single quote so that a quote inside a value stays part of a quoted SQL
-        /// literal instead of ending it. For example, A'1 becomes A''1.
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            // A null value comes back as null, not as an empty string.
-            return value == null ? null : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Click handler for tableButton14. Every OpenTableNEditor below follows the same steps. It
         /// reads the button's value, queries with it, opens either frmdatban_cashier_sua or
         /// frmdatban_cashier_them modally, and then refreshes that same button. The number in a

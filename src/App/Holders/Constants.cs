@@ -1,0 +1,13 @@
+using System;
+
+namespace App.Holders
+{
+	/// <summary>The pool in which the original build hid its numbers. It is not part of the source, so nothing here can be read from it.</summary>
+	internal static class Constants
+	{
+		public static int bwd(int id)
+		{
+			throw new NotSupportedException("The hidden constant pool is not part of the source.");
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace App.Holders
+{
+	/// <summary>The pool in which the original build hid its string literals. It is not part of the source, so nothing here can be read from it.</summary>
+	internal static class ResourceStrings
+	{
+		public static string bwq(int id)
+		{
+			throw new NotSupportedException("The hidden string pool is not part of the source.");
+		}
+	}
+}

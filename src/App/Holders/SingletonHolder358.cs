@@ -1,0 +1,13 @@
+using System.Data;
+
+namespace App.Holders
+{
+	/// <summary>The number of rows.</summary>
+	internal static class SingletonHolder358
+	{
+		public static int lcc(DataRowCollection rows)
+		{
+			return rows.Count;
+		}
+	}
+}
