@@ -1,16 +1,10 @@
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System;
-using PellaLio.Common;
 using System.Windows.Forms;
-using PellaLio.BO;
-using PellaLio.DAL;
-using CrystalDecisions.CrystalReports.Engine;
 using PellaLio;
 using System.Data.SqlClient;
-using DevComponents.DotNetBar.Rendering;
 using System.Runtime.Serialization.Formatters.Binary;
-using Microsoft.Reporting.WinForms;
 namespace PellaLio.Admin
 {
    public partial class frmhoadon_dieuchinh_sua : DevComponents.DotNetBar.OfficeForm

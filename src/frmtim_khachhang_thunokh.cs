@@ -492,5 +492,21 @@ namespace PellaLio.Admin
 				}
 			}
 		}
+
+		/// <summary>
+		/// Searches as the name is typed: by the chosen day or by the chosen month, as the check
+		/// boxes say, together with the name.
+		/// </summary>
+		private void txttimtenkh_TextChanged(object sender, EventArgs e)
+		{
+			if (this.chkTheoNgay.Checked)
+			{
+				this.TimTheoNgayVaTen();
+			}
+			else if (this.chkTheoThang.Checked)
+			{
+				this.TimTheoThangVaTen();
+			}
+		}
 	}
 }
