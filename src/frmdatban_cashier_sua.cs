@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Utility;
 
 namespace PellaLio.Admin
 {
@@ -28,10 +29,7 @@ namespace PellaLio.Admin
 
         public frmdatban_cashier_sua()
         {
-            foreach (DataRow row in connection.GetDataTable("select banan from frmbanandopnha_listbanan_1 order by ID").Rows)
-            {
-                cmbban.Items.Add(row["banan"].ToString());
-            }
+            clsBuild.loaddanhsachban(cmbban);
             Controls.AddRange(new Control[]
             {
                 new LabelX { Text = "Bàn", Location = new Point(12, 15), AutoSize = true }, cmbban,

@@ -1,10 +1,10 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Utility;
 
 namespace PellaLio.Admin
 {
@@ -26,10 +26,7 @@ namespace PellaLio.Admin
 
         public frmdatban_cashier_them()
         {
-            foreach (DataRow row in connection.GetDataTable("select banan from frmbanandopnha_listbanan_1 order by ID").Rows)
-            {
-                cmbban.Items.Add(row["banan"].ToString());
-            }
+            clsBuild.loaddanhsachban(cmbban);
             Controls.AddRange(new Control[]
             {
                 new LabelX { Text = "Bàn", Location = new Point(12, 15), AutoSize = true }, cmbban,
