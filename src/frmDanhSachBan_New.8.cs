@@ -64,6 +64,7 @@ namespace PellaLio.Admin
                 // This runs only after the dialog has closed, so the redraw sees whatever the
                 // dialog wrote for num. The same button the name was read from is passed back.
                 clsTable1.xuatbanan(this, num, TableButton30);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -77,6 +78,7 @@ namespace PellaLio.Admin
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 // Same redraw as the other branch, again only after the dialog has closed.
                 clsTable1.xuatbanan(this, num, TableButton30);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -97,6 +99,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton29);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -106,6 +109,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton29);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -126,6 +130,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton28);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -135,6 +140,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton28);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -155,6 +161,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton27);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -164,6 +171,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton27);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -184,6 +192,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton26);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -193,6 +202,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton26);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -213,6 +223,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton25);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -222,6 +233,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton25);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -242,6 +254,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton24);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -251,6 +264,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton24);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -271,6 +285,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton23);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -280,6 +295,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton23);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -300,6 +316,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton22);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -309,6 +326,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton22);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -329,6 +347,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton21);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -338,6 +357,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton21);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -358,6 +378,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton20);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -367,6 +388,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton20);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -387,6 +409,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton19);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -396,6 +419,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton19);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -416,6 +440,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton18);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -425,6 +450,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton18);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -445,6 +471,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton17);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -454,6 +481,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton17);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -474,6 +502,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton16);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -483,6 +512,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton16);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -503,6 +533,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton15);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -512,6 +543,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton15);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -532,6 +564,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton14);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -541,6 +574,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton14);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -561,6 +595,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton13);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -570,6 +605,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton13);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -590,6 +626,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton12);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -599,6 +636,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton12);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -619,6 +657,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton11);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -628,6 +667,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton11);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -648,6 +688,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton10);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -657,6 +698,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton10);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -677,6 +719,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton09);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -686,6 +729,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton09);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -706,6 +750,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton08);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -715,6 +760,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton08);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -735,6 +781,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton07);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -744,6 +791,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton07);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -764,6 +812,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton06);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -773,6 +822,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton06);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -793,6 +843,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton05);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -802,6 +853,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton05);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -822,6 +874,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton04);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -831,6 +884,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton04);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -851,6 +905,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton03);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -860,6 +915,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton03);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -880,6 +936,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton02);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -889,6 +946,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton02);
+                frmdatban_cashier_sua.Dispose();
             }
         }
 
@@ -909,6 +967,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_them.cmbban, num);
                 DialogResult dialogResult = frmdatban_cashier_them.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton01);
+                frmdatban_cashier_them.Dispose();
             }
             else
             {
@@ -918,6 +977,7 @@ namespace PellaLio.Admin
                 modCombo.Loadbanan(frmdatban_cashier_sua.cmbban, num);
                 DialogResult dialogResult2 = frmdatban_cashier_sua.ShowDialog();
                 clsTable1.xuatbanan(this, num, TableButton01);
+                frmdatban_cashier_sua.Dispose();
             }
         }
     }

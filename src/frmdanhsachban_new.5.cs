@@ -44,6 +44,7 @@ namespace PellaLio.Admin
                 // This refresh runs whatever the dialog returned, including a cancel, so the
                 // button is refreshed after every visit.
                 InstanceHolder070.mzv(this, value, tableButton14);
+                frm.Dispose();
             }
             else
             {
@@ -53,9 +54,10 @@ namespace PellaLio.Admin
                 frm.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
-                // Both branches must end with this refresh, or the button keeps the look it had
+                // Both branches must run this refresh, or the button keeps the look it had
                 // before the dialog.
                 InstanceHolder070.mzv(this, value, tableButton14);
+                frm.Dispose();
             }
         }
 
@@ -78,6 +80,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton126);
+                frm.Dispose();
             }
             else
             {
@@ -86,6 +89,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton126);
+                frm.Dispose();
 
             }
         }
@@ -108,6 +112,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton127);
+                frm.Dispose();
             }
             else
             {
@@ -116,6 +121,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton127);
+                frm.Dispose();
             }
         }
 
@@ -137,6 +143,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton128);
+                frm.Dispose();
             }
             else
             {
@@ -145,6 +152,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton128);
+                frm.Dispose();
             }
         }
 
@@ -166,6 +174,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton129);
+                frm.Dispose();
             }
             else
             {
@@ -174,6 +183,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton129);
+                frm.Dispose();
             }
         }
 
@@ -195,6 +205,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton130);
+                frm.Dispose();
             }
             else
             {
@@ -203,6 +214,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton130);
+                frm.Dispose();
             }
         }
 
@@ -224,6 +236,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton131);
+                frm.Dispose();
             }
             else
             {
@@ -232,6 +245,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton131);
+                frm.Dispose();
             }
         }
 
@@ -253,6 +267,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton132);
+                frm.Dispose();
             }
             else
             {
@@ -261,6 +276,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton132);
+                frm.Dispose();
             }
         }
 
@@ -282,6 +298,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton133);
+                frm.Dispose();
             }
             else
             {
@@ -290,6 +307,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton133);
+                frm.Dispose();
             }
         }
 
@@ -312,6 +330,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton104);
+                frm.Dispose();
             }
             else
             {
@@ -320,6 +339,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton104);
+                frm.Dispose();
             }
 
         }
@@ -343,6 +363,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton11);
+                frm.Dispose();
             }
             else
             {
@@ -351,6 +372,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton11);
+                frm.Dispose();
             }
         }
 
@@ -372,6 +394,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton125);
+                frm.Dispose();
             }
             else
             {
@@ -380,6 +403,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton125);
+                frm.Dispose();
             }
         }
 
@@ -402,6 +426,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton134);
+                frm.Dispose();
             }
             else
             {
@@ -410,6 +435,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton134);
+                frm.Dispose();
             }
         }
 
@@ -431,6 +457,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton138);
+                frm.Dispose();
             }
             else
             {
@@ -439,6 +466,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton138);
+                frm.Dispose();
             }
         }
 
@@ -460,6 +488,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton139);
+                frm.Dispose();
             }
             else
             {
@@ -468,6 +497,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton139);
+                frm.Dispose();
             }
         }
 
@@ -489,6 +519,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton140);
+                frm.Dispose();
             }
             else
             {
@@ -497,6 +528,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton140);
+                frm.Dispose();
             }
         }
 
@@ -518,6 +550,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton141);
+                frm.Dispose();
             }
             else
             {
@@ -526,6 +559,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton141);
+                frm.Dispose();
             }
 
         }
@@ -548,6 +582,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton142);
+                frm.Dispose();
             }
             else
             {
@@ -556,6 +591,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton142);
+                frm.Dispose();
             }
         }
 
@@ -577,6 +613,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton143);
+                frm.Dispose();
             }
             else
             {
@@ -585,6 +622,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton143);
+                frm.Dispose();
             }
         }
 
@@ -606,6 +644,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton144);
+                frm.Dispose();
             }
             else
             {
@@ -614,6 +653,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton144);
+                frm.Dispose();
             }
         }
 
@@ -635,6 +675,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton145);
+                frm.Dispose();
             }
             else
             {
@@ -643,6 +684,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton145);
+                frm.Dispose();
             }
         }
 
@@ -664,6 +706,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton146);
+                frm.Dispose();
             }
             else
             {
@@ -672,6 +715,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton146);
+                frm.Dispose();
             }
         }
 
@@ -693,6 +737,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton147);
+                frm.Dispose();
             }
             else
             {
@@ -701,6 +746,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton147);
+                frm.Dispose();
             }
         }
 
@@ -722,6 +768,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton148);
+                frm.Dispose();
             }
             else
             {
@@ -730,6 +777,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton148);
+                frm.Dispose();
             }
         }
 
@@ -751,6 +799,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton149);
+                frm.Dispose();
             }
             else
             {
@@ -759,6 +808,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton149);
+                frm.Dispose();
             }
         }
 
@@ -780,6 +830,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton150);
+                frm.Dispose();
             }
             else
             {
@@ -788,6 +839,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton150);
+                frm.Dispose();
             }
         }
 
@@ -809,6 +861,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton151);
+                frm.Dispose();
             }
             else
             {
@@ -817,6 +870,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton151);
+                frm.Dispose();
             }
         }
 
@@ -838,6 +892,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton152);
+                frm.Dispose();
             }
             else
             {
@@ -846,6 +901,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton152);
+                frm.Dispose();
             }
         }
 
@@ -867,6 +923,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton153);
+                frm.Dispose();
             }
             else
             {
@@ -875,6 +932,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton153);
+                frm.Dispose();
             }
         }
 
@@ -899,6 +957,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton154);
+                frm.Dispose();
             }
             else
             {
@@ -907,6 +966,7 @@ namespace PellaLio.Admin
                 Holder358.kvm(frm.cmbban, value);
                 DialogResult kq = frm.ShowDialog();
                 InstanceHolder070.mzv(this, value, tableButton154);
+                frm.Dispose();
             }
         }
     }

@@ -13,692 +13,752 @@ namespace PellaLio.Admin
 	{
 		private void TableButton30Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton305.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton305.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton305);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton305);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton29Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton295.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton295.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton295);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton295);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton28Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton285.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton285.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton285);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton285);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton27Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton275.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton275.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton275);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton275);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton26Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton265.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton265.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton265);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton265);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton25Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton255.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton255.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton255);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton255);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton24Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton245.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton245.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton245);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton245);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton23Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton235.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton235.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton235);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton235);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton22Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton225.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton225.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton225);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton225);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton21Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton215.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton215.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton215);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton215);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton20Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton205.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton205.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton205);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton205);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton19Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton195.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton195.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton195);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton195);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton18Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton185.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton185.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton185);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton185);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton17Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton175.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton175.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton175);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton175);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton16Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton165.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton165.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton165);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton165);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton15Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton155.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton155.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton155);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton155);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton14Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton145.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton145.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton145);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton145);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton13Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton135.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton135.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton135);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton135);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton12Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton125.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton125.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton125);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton125);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton11Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton115.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton115.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton115);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton115);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton10Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton105.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton105.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton105);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton105);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton09Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton092.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton092.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton092);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton092);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton08Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton082.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton082.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton082);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton082);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton07Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton072.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton072.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton072);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton072);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton06Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton062.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton062.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton062);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton062);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton05Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton052.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton052.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton052);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton052);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton04Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton042.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton042.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton042);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton042);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton03Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton032.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton032.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton032);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton032);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton02Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton022.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton022.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton022);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton022);
+				changepass.Dispose();
 			}
 		}
 		private void TableButton01Click(System.Object e, System.EventArgs s)
 		{
-			string tableNumber = modGeneral.Right(modGeneral.Right(TableButton012.Name, 2), 1);
+			string tableNumber = modGeneral.Convertnull(modGeneral.Right(TableButton012.Name, 3).Remove(2)).ToString();
 			string mystr = "Select * from Table_BanHang where soban=N'" + tableNumber + "' and type_coun=N'TINH'";
 			DataTable ds = Table_BanHang_Sua.ExecuteDataTable(connection, mystr);
 			if (modGeneral.Convertnull(ds.Rows.Count) <= 0)
 			{
 				frmdatban_cashier_them changepass = new frmdatban_cashier_them();
 				changepass.USER = taikhoan_danhsachban;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton012);
+				changepass.Dispose();
 			}
 			else
 			{
 				frmdatban_cashier_sua changepass = new frmdatban_cashier_sua();
 				changepass.USER = taikhoan_danhsachban;
 				changepass.soban = tableNumber;
-				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber);
+				changepass.cmbban.SelectedIndex = modGeneral.Convertnull(tableNumber) - 1;
 				System.Windows.Forms.DialogResult dis = changepass.ShowDialog();
 				frmdanhsachbanht_new.Close_Load_Them(this,tableNumber,TableButton012);
+				changepass.Dispose();
 			}
 		}
 

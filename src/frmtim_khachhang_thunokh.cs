@@ -463,6 +463,10 @@ namespace PellaLio.Admin
 
 		private void dgvDanhSach_DoubleClick(object sender, EventArgs e)
 		{
+			if (CurrentRowGetter.Get(this.dgvDanhSach) == null)
+			{
+				return;
+			}
 			string text = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(928))));
 			string text2 = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(932))));
 			string text3 = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(936))));

@@ -21,7 +21,10 @@ namespace PellaLio.DataAccess
 
         public static DialogResult Showdialog(Form form)
         {
-            return form.ShowDialog();
+            using (form)
+            {
+                return form.ShowDialog();
+            }
         }
     }
 }
