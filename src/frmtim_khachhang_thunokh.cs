@@ -83,210 +83,210 @@ namespace PellaLio.Admin
 			this.dtpThang = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
 			this.dtpNgay = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
 			this.btnTim = new ButtonX();
-			LayoutSuspender.SuspendControl(this.groupPanelMain);
-			LayoutSuspender.SuspendControl(this.groupBoxDanhSach);
-			InitializeBeginner.Begin(this.dgvDanhSach);
-			LayoutSuspender.SuspendControl(this.groupBoxTimKiem);
-			InitializeBeginner.Begin(this.dtpThang);
-			InitializeBeginner.Begin(this.dtpNgay);
-			LayoutSuspender.SuspendForm(this);
-			CanvasColorSetter.Set(this.groupPanelMain, ControlColorGetter.Get());
-			ColorSchemeStyleSetter.Set(this.groupPanelMain, (eDotNetBarStyle)Constants.Get(4));
-			Holder362.Add(Holder363.GetControls(this.groupPanelMain), this.groupBoxDanhSach);
-			Holder362.Add(Holder363.GetControls(this.groupPanelMain), this.groupBoxTimKiem);
-			Holder265.SetDock(this.groupPanelMain, (DockStyle)Constants.Get(8));
-			SingletonHolder380.SetLocation(this.groupPanelMain, new System.Drawing.Point(Constants.Get(12), Constants.Get(16)));
-			Holder360.SetName(this.groupPanelMain, ResourceStrings.Get(1));
-			SingletonHolder355.SetSize(this.groupPanelMain, new System.Drawing.Size(Constants.Get(20), Constants.Get(24)));
-			BackColor2SchemePartSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), (eColorSchemePart)Constants.Get(28));
-			BackColorGradientAngleSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), Constants.Get(32));
-			Holder321.SetBackColorSchemePart(SingletonHolder407.GetStyle(this.groupPanelMain), (eColorSchemePart)Constants.Get(36));
-			BorderBottomSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), (eStyleBorderType)Constants.Get(40));
-			BorderBottomWidthSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), Constants.Get(44));
-			BorderColorSchemePartSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), (eColorSchemePart)Constants.Get(48));
-			Holder323.SetBorderLeft(SingletonHolder407.GetStyle(this.groupPanelMain), (eStyleBorderType)Constants.Get(52));
-			Holder266.SetBorderLeftWidth(SingletonHolder407.GetStyle(this.groupPanelMain), Constants.Get(56));
-			Holder209.SetBorderRight(SingletonHolder407.GetStyle(this.groupPanelMain), (eStyleBorderType)Constants.Get(60));
-			Holder152.SetBorderRightWidth(SingletonHolder407.GetStyle(this.groupPanelMain), Constants.Get(64));
-			BorderTopSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), (eStyleBorderType)Constants.Get(68));
-			BorderTopWidthSetter.Set(SingletonHolder407.GetStyle(this.groupPanelMain), Constants.Get(72));
-			Holder095.SetCornerDiameter(SingletonHolder407.GetStyle(this.groupPanelMain), Constants.Get(76));
-			Holder207.SetCornerType(SingletonHolder407.GetStyle(this.groupPanelMain), (eCornerType)Constants.Get(80));
-			SingletonHolder457.SetTextAlignment(SingletonHolder407.GetStyle(this.groupPanelMain), (eStyleTextAlignment)Constants.Get(84));
-			SingletonHolder432.SetTextColorSchemePart(SingletonHolder407.GetStyle(this.groupPanelMain), (eColorSchemePart)Constants.Get(88));
-			SingletonHolder382.SetTextLineAlignment(SingletonHolder407.GetStyle(this.groupPanelMain), (eStyleTextAlignment)Constants.Get(92));
-			Holder207.SetCornerType(SingletonHolder357.GetStyleMouseDown(this.groupPanelMain), (eCornerType)Constants.Get(96));
-			Holder207.SetCornerType(SingletonHolder332.GetStyleMouseOver(this.groupPanelMain), (eCornerType)Constants.Get(100));
-			SingletonHolder305.SetTabIndex(this.groupPanelMain, Constants.Get(104));
-			Holder358.SetText(this.groupPanelMain, ResourceStrings.Get(24));
-			SingletonHolder431.SetBackColor(this.groupBoxDanhSach, SingletonHolder456.Transparent());
-			Holder362.Add(Holder363.GetControls(this.groupBoxDanhSach), this.dgvDanhSach);
-			Holder265.SetDock(this.groupBoxDanhSach, (DockStyle)Constants.Get(108));
-			SingletonHolder380.SetLocation(this.groupBoxDanhSach, new System.Drawing.Point(Constants.Get(112), Constants.Get(116)));
-			Holder360.SetName(this.groupBoxDanhSach, ResourceStrings.Get(45));
-			SingletonHolder355.SetSize(this.groupBoxDanhSach, new System.Drawing.Size(Constants.Get(120), Constants.Get(124)));
-			SingletonHolder305.SetTabIndex(this.groupBoxDanhSach, Constants.Get(128));
-			Holder208.SetTabStop(this.groupBoxDanhSach, Constants.Get(132) != 0);
-			SingletonHolder307.SetAllowUserToAddRows(this.dgvDanhSach, Constants.Get(136) != 0);
-			SingletonHolder282.SetAllowUserToDeleteRows(this.dgvDanhSach, Constants.Get(140) != 0);
-			Holder037.SetAutoSizeColumnsMode(this.dgvDanhSach, (DataGridViewAutoSizeColumnsMode)Constants.Get(144));
-			ColumnHeadersHeightSizeModeSetter.Set(this.dgvDanhSach, (DataGridViewColumnHeadersHeightSizeMode)Constants.Get(148));
-			AlignmentSetter.Set(cellStyle, (DataGridViewContentAlignment)Constants.Get(152));
-			CellBackColorSetter.Set(cellStyle, WindowColorGetter.Get());
-			CellFontSetter.Set(cellStyle, FontFactory.Create(ResourceStrings.Get(64), Constants.GetSingle(156), (FontStyle)Constants.Get(160), (GraphicsUnit)Constants.Get(164), (byte)Constants.Get(168)));
-			CellForeColorSetter.Set(cellStyle, ControlTextColorGetter.Get());
-			SelectionBackColorSetter.Set(cellStyle, HighlightColorGetter.Get());
-			SelectionForeColorSetter.Set(cellStyle, ControlTextColorGetter.Get());
-			WrapModeSetter.Set(cellStyle, (DataGridViewTriState)Constants.Get(172));
-			DefaultCellStyleSetter.Set(this.dgvDanhSach, cellStyle);
-			Holder265.SetDock(this.dgvDanhSach, (DockStyle)Constants.Get(176));
-			GridColorSetter.Set(this.dgvDanhSach, ColorFactory.FromArgb(Constants.Get(180), Constants.Get(184), Constants.Get(188)));
-			SingletonHolder380.SetLocation(this.dgvDanhSach, new System.Drawing.Point(Constants.Get(192), Constants.Get(196)));
-			Holder360.SetName(this.dgvDanhSach, ResourceStrings.Get(105));
-			ReadOnlySetter.Set(this.dgvDanhSach, Constants.Get(200) != 0);
-			SelectionModeSetter.Set(this.dgvDanhSach, (DataGridViewSelectionMode)Constants.Get(204));
-			SingletonHolder355.SetSize(this.dgvDanhSach, new System.Drawing.Size(Constants.Get(208), Constants.Get(212)));
-			SingletonHolder305.SetTabIndex(this.dgvDanhSach, Constants.Get(216));
-			RowPrePaintSubscriber.Add(this.dgvDanhSach, new DataGridViewRowPrePaintEventHandler(this.dgvDanhSach_RowPrePaint));
-			Holder322.AddDoubleClick(this.dgvDanhSach, new System.EventHandler(this.dgvDanhSach_DoubleClick));
-			SingletonHolder431.SetBackColor(this.groupBoxTimKiem, SingletonHolder456.Transparent());
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.chkTheoNgay);
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.chkTheoThang);
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.labelX7);
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.txttimtenkh);
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.dtpThang);
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.dtpNgay);
-			Holder362.Add(Holder363.GetControls(this.groupBoxTimKiem), this.btnTim);
-			Holder265.SetDock(this.groupBoxTimKiem, (DockStyle)Constants.Get(220));
-			SingletonHolder380.SetLocation(this.groupBoxTimKiem, new System.Drawing.Point(Constants.Get(224), Constants.Get(228)));
-			Holder360.SetName(this.groupBoxTimKiem, ResourceStrings.Get(126));
-			SingletonHolder355.SetSize(this.groupBoxTimKiem, new System.Drawing.Size(Constants.Get(232), Constants.Get(236)));
-			SingletonHolder305.SetTabIndex(this.groupBoxTimKiem, Constants.Get(240));
-			Holder208.SetTabStop(this.groupBoxTimKiem, Constants.Get(244) != 0);
-			Holder207.SetCornerType(SingletonHolder406.GetBackgroundStyle(this.chkTheoNgay), (eCornerType)Constants.Get(248));
-			Holder151.SetCheckBoxStyle(this.chkTheoNgay, (eCheckBoxStyle)Constants.Get(252));
-			SingletonHolder380.SetLocation(this.chkTheoNgay, new System.Drawing.Point(Constants.Get(256), Constants.Get(260)));
-			Holder360.SetName(this.chkTheoNgay, ResourceStrings.Get(145));
-			SingletonHolder355.SetSize(this.chkTheoNgay, new System.Drawing.Size(Constants.Get(264), Constants.Get(268)));
-			Holder094.SetStyle(this.chkTheoNgay, (eDotNetBarStyle)Constants.Get(272));
-			SingletonHolder305.SetTabIndex(this.chkTheoNgay, Constants.Get(276));
-			Holder358.SetText(this.chkTheoNgay, ResourceStrings.Get(162));
-			Holder207.SetCornerType(SingletonHolder406.GetBackgroundStyle(this.chkTheoThang), (eCornerType)Constants.Get(280));
-			Holder151.SetCheckBoxStyle(this.chkTheoThang, (eCheckBoxStyle)Constants.Get(284));
-			SingletonHolder380.SetLocation(this.chkTheoThang, new System.Drawing.Point(Constants.Get(288), Constants.Get(292)));
-			Holder360.SetName(this.chkTheoThang, ResourceStrings.Get(171));
-			SingletonHolder355.SetSize(this.chkTheoThang, new System.Drawing.Size(Constants.Get(296), Constants.Get(300)));
-			Holder094.SetStyle(this.chkTheoThang, (eDotNetBarStyle)Constants.Get(304));
-			SingletonHolder305.SetTabIndex(this.chkTheoThang, Constants.Get(308));
-			Holder358.SetText(this.chkTheoThang, ResourceStrings.Get(190));
-			SingletonHolder431.SetBackColor(this.labelX7, SingletonHolder456.Transparent());
-			Holder207.SetCornerType(SingletonHolder406.GetBackgroundStyle(this.labelX7), (eCornerType)Constants.Get(312));
-			SingletonHolder380.SetLocation(this.labelX7, new System.Drawing.Point(Constants.Get(316), Constants.Get(320)));
-			Holder360.SetName(this.labelX7, ResourceStrings.Get(201));
-			SingletonHolder355.SetSize(this.labelX7, new System.Drawing.Size(Constants.Get(324), Constants.Get(328)));
-			SingletonHolder305.SetTabIndex(this.labelX7, Constants.Get(332));
-			Holder358.SetText(this.labelX7, ResourceStrings.Get(216));
-			SingletonHolder306.SetClass(SingletonHolder381.GetBorder(this.txttimtenkh), ResourceStrings.Get(245));
-			Holder207.SetCornerType(SingletonHolder381.GetBorder(this.txttimtenkh), (eCornerType)Constants.Get(336));
-			SingletonHolder380.SetLocation(this.txttimtenkh, new System.Drawing.Point(Constants.Get(340), Constants.Get(344)));
-			Holder360.SetName(this.txttimtenkh, ResourceStrings.Get(272));
-			SingletonHolder355.SetSize(this.txttimtenkh, new System.Drawing.Size(Constants.Get(348), Constants.Get(352)));
-			SingletonHolder305.SetTabIndex(this.txttimtenkh, Constants.Get(356));
-			SingletonHolder356.SetWatermarkText(this.txttimtenkh, ResourceStrings.Get(295));
-			SingletonHolder331.AddTextChanged(this.txttimtenkh, new System.EventHandler(this.txttimtenkh_TextChanged));
-			SingletonHolder306.SetClass(SingletonHolder281.GetBackgroundStyle(this.dtpThang), ResourceStrings.Get(350));
-			Holder207.SetCornerType(SingletonHolder281.GetBackgroundStyle(this.dtpThang), (eCornerType)Constants.Get(360));
-			Holder036.SetShortcut(ButtonDropDownGetter.Get(this.dtpThang), (eShortcut)Constants.Get(364));
-			VisibleSetter.Set(ButtonDropDownGetter.Get(this.dtpThang), Constants.Get(368) != 0);
-			CustomFormatSetter.Set(this.dtpThang, ResourceStrings.Get(397));
-			FormatSetter.Set(this.dtpThang, (DevComponents.Editors.eDateTimePickerFormat)Constants.Get(372));
-			PopupCalendarOpenSetter.Set(this.dtpThang, Constants.Get(376) != 0);
-			SingletonHolder380.SetLocation(this.dtpThang, new System.Drawing.Point(Constants.Get(380), Constants.Get(384)));
-			AnnuallyMarkedDatesSetter.Set(Holder093.GetMonthCalendar(this.dtpThang), new DateTime[Constants.Get(388)]);
-			Holder207.SetCornerType(CalendarBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), (eCornerType)Constants.Get(392));
-			CalendarDimensionsSetter.Set(Holder093.GetMonthCalendar(this.dtpThang), new System.Drawing.Size(Constants.Get(396), Constants.Get(400)));
-			ClearButtonVisibleSetter.Set(Holder093.GetMonthCalendar(this.dtpThang), Constants.Get(404) != 0);
-			BackColor2SchemePartSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), (eColorSchemePart)Constants.Get(408));
-			BackColorGradientAngleSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), Constants.Get(412));
-			Holder321.SetBackColorSchemePart(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), (eColorSchemePart)Constants.Get(416));
-			BorderTopSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), (eStyleBorderType)Constants.Get(420));
-			BorderTopColorSchemePartSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), (eColorSchemePart)Constants.Get(424));
-			BorderTopWidthSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), Constants.Get(428));
-			Holder207.SetCornerType(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpThang)), (eCornerType)Constants.Get(432));
-			DisplayMonthSetter.Set(Holder093.GetMonthCalendar(this.dtpThang), new DateTime(Constants.Get(436), Constants.Get(440), Constants.Get(444), Constants.Get(448), Constants.Get(452), Constants.Get(456), Constants.Get(460)));
-			MarkedDatesSetter.Set(Holder093.GetMonthCalendar(this.dtpThang), new DateTime[Constants.Get(464)]);
-			MonthlyMarkedDatesSetter.Set(Holder093.GetMonthCalendar(this.dtpThang), new DateTime[Constants.Get(468)]);
-			BackColor2SchemePartSetter.Set(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpThang)), (eColorSchemePart)Constants.Get(472));
-			BackColorGradientAngleSetter.Set(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpThang)), Constants.Get(476));
-			Holder321.SetBackColorSchemePart(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpThang)), (eColorSchemePart)Constants.Get(480));
-			Holder207.SetCornerType(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpThang)), (eCornerType)Constants.Get(484));
-			Holder150.SetTodayButtonVisible(Holder093.GetMonthCalendar(this.dtpThang), Constants.Get(488) != 0);
-			SingletonHolder455.SetWeeklyMarkedDays(Holder093.GetMonthCalendar(this.dtpThang), new DayOfWeek[Constants.Get(492)]);
-			Holder360.SetName(this.dtpThang, ResourceStrings.Get(412));
-			SingletonHolder355.SetSize(this.dtpThang, new System.Drawing.Size(Constants.Get(496), Constants.Get(500)));
-			SingletonHolder330.SetStyle(this.dtpThang, (eDotNetBarStyle)Constants.Get(504));
-			SingletonHolder305.SetTabIndex(this.dtpThang, Constants.Get(508));
-			SingletonHolder306.SetClass(SingletonHolder281.GetBackgroundStyle(this.dtpNgay), ResourceStrings.Get(350));
-			Holder207.SetCornerType(SingletonHolder281.GetBackgroundStyle(this.dtpNgay), (eCornerType)Constants.Get(512));
-			Holder036.SetShortcut(ButtonDropDownGetter.Get(this.dtpNgay), (eShortcut)Constants.Get(516));
-			VisibleSetter.Set(ButtonDropDownGetter.Get(this.dtpNgay), Constants.Get(520) != 0);
-			CustomFormatSetter.Set(this.dtpNgay, ResourceStrings.Get(429));
-			FormatSetter.Set(this.dtpNgay, (DevComponents.Editors.eDateTimePickerFormat)Constants.Get(524));
-			PopupCalendarOpenSetter.Set(this.dtpNgay, Constants.Get(528) != 0);
-			SingletonHolder380.SetLocation(this.dtpNgay, new System.Drawing.Point(Constants.Get(532), Constants.Get(536)));
-			AnnuallyMarkedDatesSetter.Set(Holder093.GetMonthCalendar(this.dtpNgay), new DateTime[Constants.Get(540)]);
-			Holder207.SetCornerType(CalendarBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), (eCornerType)Constants.Get(544));
-			CalendarDimensionsSetter.Set(Holder093.GetMonthCalendar(this.dtpNgay), new System.Drawing.Size(Constants.Get(548), Constants.Get(552)));
-			ClearButtonVisibleSetter.Set(Holder093.GetMonthCalendar(this.dtpNgay), Constants.Get(556) != 0);
-			BackColor2SchemePartSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), (eColorSchemePart)Constants.Get(560));
-			BackColorGradientAngleSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), Constants.Get(564));
-			Holder321.SetBackColorSchemePart(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), (eColorSchemePart)Constants.Get(568));
-			BorderTopSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), (eStyleBorderType)Constants.Get(572));
-			BorderTopColorSchemePartSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), (eColorSchemePart)Constants.Get(576));
-			BorderTopWidthSetter.Set(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), Constants.Get(580));
-			Holder207.SetCornerType(CommandsBackgroundStyleGetter.Get(Holder093.GetMonthCalendar(this.dtpNgay)), (eCornerType)Constants.Get(584));
-			DisplayMonthSetter.Set(Holder093.GetMonthCalendar(this.dtpNgay), new DateTime(Constants.Get(588), Constants.Get(592), Constants.Get(596), Constants.Get(600), Constants.Get(604), Constants.Get(608), Constants.Get(612)));
-			MarkedDatesSetter.Set(Holder093.GetMonthCalendar(this.dtpNgay), new DateTime[Constants.Get(616)]);
-			MonthlyMarkedDatesSetter.Set(Holder093.GetMonthCalendar(this.dtpNgay), new DateTime[Constants.Get(620)]);
-			BackColor2SchemePartSetter.Set(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpNgay)), (eColorSchemePart)Constants.Get(624));
-			BackColorGradientAngleSetter.Set(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpNgay)), Constants.Get(628));
-			Holder321.SetBackColorSchemePart(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpNgay)), (eColorSchemePart)Constants.Get(632));
-			Holder207.SetCornerType(Holder264.GetNavigationBackgroundStyle(Holder093.GetMonthCalendar(this.dtpNgay)), (eCornerType)Constants.Get(636));
-			Holder150.SetTodayButtonVisible(Holder093.GetMonthCalendar(this.dtpNgay), Constants.Get(640) != 0);
-			SingletonHolder455.SetWeeklyMarkedDays(Holder093.GetMonthCalendar(this.dtpNgay), new DayOfWeek[Constants.Get(644)]);
-			Holder360.SetName(this.dtpNgay, ResourceStrings.Get(450));
-			SingletonHolder355.SetSize(this.dtpNgay, new System.Drawing.Size(Constants.Get(648), Constants.Get(652)));
-			SingletonHolder330.SetStyle(this.dtpNgay, (eDotNetBarStyle)Constants.Get(656));
-			SingletonHolder305.SetTabIndex(this.dtpNgay, Constants.Get(660));
-			SingletonHolder430.SetAccessibleRole(this.btnTim, (AccessibleRole)Constants.Get(664));
-			SingletonHolder405.SetColorTable(this.btnTim, (eButtonColor)Constants.Get(668));
-			SingletonHolder380.SetLocation(this.btnTim, new System.Drawing.Point(Constants.Get(672), Constants.Get(676)));
-			Holder360.SetName(this.btnTim, ResourceStrings.Get(465));
-			SingletonHolder355.SetSize(this.btnTim, new System.Drawing.Size(Constants.Get(680), Constants.Get(684)));
-			SingletonHolder330.SetStyle(this.btnTim, (eDotNetBarStyle)Constants.Get(688));
-			SingletonHolder305.SetTabIndex(this.btnTim, Constants.Get(692));
-			Holder358.SetText(this.btnTim, ResourceStrings.Get(480));
-			SingletonHolder280.AddClick(this.btnTim, new System.EventHandler(this.btnTim_Click));
-			Holder364.SetClientSize(this, new System.Drawing.Size(Constants.Get(696), Constants.Get(700)));
-			Holder362.Add(Holder363.GetFormControls(this), this.groupPanelMain);
-			Holder361.SetFormBorderStyle(this, (FormBorderStyle)Constants.Get(704));
-			Holder360.SetFormName(this, ResourceStrings.Get(487));
-			Holder359.SetStartPosition(this, (FormStartPosition)Constants.Get(708));
-			Holder358.SetText(this, ResourceStrings.Get(536));
-			Holder357.AddLoad(this, new System.EventHandler(this.frmtim_khachhang_thunokh_Load));
-			Holder355.ResumeControlLayout(this.groupPanelMain, Constants.Get(712) != 0);
-			Holder355.ResumeControlLayout(this.groupBoxDanhSach, Constants.Get(716) != 0);
-			Holder356.EndInit(this.dgvDanhSach);
-			Holder355.ResumeControlLayout(this.groupBoxTimKiem, Constants.Get(720) != 0);
-			Holder356.EndInit(this.dtpThang);
-			Holder356.EndInit(this.dtpNgay);
-			Holder355.ResumeFormLayout(this, Constants.Get(724) != 0);
+			this.groupPanelMain.SuspendLayout();
+			this.groupBoxDanhSach.SuspendLayout();
+			((ISupportInitialize)this.dgvDanhSach).BeginInit();
+			this.groupBoxTimKiem.SuspendLayout();
+			((ISupportInitialize)this.dtpThang).BeginInit();
+			((ISupportInitialize)this.dtpNgay).BeginInit();
+			this.SuspendLayout();
+			this.groupPanelMain.CanvasColor = SystemColors.Control;
+			this.groupPanelMain.ColorSchemeStyle = (eDotNetBarStyle)Constants.Get(4);
+			this.groupPanelMain.Controls.Add(this.groupBoxDanhSach);
+			this.groupPanelMain.Controls.Add(this.groupBoxTimKiem);
+			this.groupPanelMain.Dock = (DockStyle)Constants.Get(8);
+			this.groupPanelMain.Location = new System.Drawing.Point(Constants.Get(12), Constants.Get(16));
+			this.groupPanelMain.Name = ResourceStrings.Get(1);
+			this.groupPanelMain.Size = new System.Drawing.Size(Constants.Get(20), Constants.Get(24));
+			this.groupPanelMain.Style.BackColor2SchemePart = (eColorSchemePart)Constants.Get(28);
+			this.groupPanelMain.Style.BackColorGradientAngle = Constants.Get(32);
+			this.groupPanelMain.Style.BackColorSchemePart = (eColorSchemePart)Constants.Get(36);
+			this.groupPanelMain.Style.BorderBottom = (eStyleBorderType)Constants.Get(40);
+			this.groupPanelMain.Style.BorderBottomWidth = Constants.Get(44);
+			this.groupPanelMain.Style.BorderColorSchemePart = (eColorSchemePart)Constants.Get(48);
+			this.groupPanelMain.Style.BorderLeft = (eStyleBorderType)Constants.Get(52);
+			this.groupPanelMain.Style.BorderLeftWidth = Constants.Get(56);
+			this.groupPanelMain.Style.BorderRight = (eStyleBorderType)Constants.Get(60);
+			this.groupPanelMain.Style.BorderRightWidth = Constants.Get(64);
+			this.groupPanelMain.Style.BorderTop = (eStyleBorderType)Constants.Get(68);
+			this.groupPanelMain.Style.BorderTopWidth = Constants.Get(72);
+			this.groupPanelMain.Style.CornerDiameter = Constants.Get(76);
+			this.groupPanelMain.Style.CornerType = (eCornerType)Constants.Get(80);
+			this.groupPanelMain.Style.TextAlignment = (eStyleTextAlignment)Constants.Get(84);
+			this.groupPanelMain.Style.TextColorSchemePart = (eColorSchemePart)Constants.Get(88);
+			this.groupPanelMain.Style.TextLineAlignment = (eStyleTextAlignment)Constants.Get(92);
+			this.groupPanelMain.StyleMouseDown.CornerType = (eCornerType)Constants.Get(96);
+			this.groupPanelMain.StyleMouseOver.CornerType = (eCornerType)Constants.Get(100);
+			this.groupPanelMain.TabIndex = Constants.Get(104);
+			this.groupPanelMain.Text = ResourceStrings.Get(24);
+			this.groupBoxDanhSach.BackColor = Color.Transparent;
+			this.groupBoxDanhSach.Controls.Add(this.dgvDanhSach);
+			this.groupBoxDanhSach.Dock = (DockStyle)Constants.Get(108);
+			this.groupBoxDanhSach.Location = new System.Drawing.Point(Constants.Get(112), Constants.Get(116));
+			this.groupBoxDanhSach.Name = ResourceStrings.Get(45);
+			this.groupBoxDanhSach.Size = new System.Drawing.Size(Constants.Get(120), Constants.Get(124));
+			this.groupBoxDanhSach.TabIndex = Constants.Get(128);
+			this.groupBoxDanhSach.TabStop = Constants.Get(132) != 0;
+			this.dgvDanhSach.AllowUserToAddRows = Constants.Get(136) != 0;
+			this.dgvDanhSach.AllowUserToDeleteRows = Constants.Get(140) != 0;
+			this.dgvDanhSach.AutoSizeColumnsMode = (DataGridViewAutoSizeColumnsMode)Constants.Get(144);
+			this.dgvDanhSach.ColumnHeadersHeightSizeMode = (DataGridViewColumnHeadersHeightSizeMode)Constants.Get(148);
+			cellStyle.Alignment = (DataGridViewContentAlignment)Constants.Get(152);
+			cellStyle.BackColor = SystemColors.Window;
+			cellStyle.Font = new Font(ResourceStrings.Get(64), Constants.GetSingle(156), (FontStyle)Constants.Get(160), (GraphicsUnit)Constants.Get(164), (byte)Constants.Get(168));
+			cellStyle.ForeColor = SystemColors.ControlText;
+			cellStyle.SelectionBackColor = SystemColors.Highlight;
+			cellStyle.SelectionForeColor = SystemColors.ControlText;
+			cellStyle.WrapMode = (DataGridViewTriState)Constants.Get(172);
+			this.dgvDanhSach.DefaultCellStyle = cellStyle;
+			this.dgvDanhSach.Dock = (DockStyle)Constants.Get(176);
+			this.dgvDanhSach.GridColor = Color.FromArgb(Constants.Get(180), Constants.Get(184), Constants.Get(188));
+			this.dgvDanhSach.Location = new System.Drawing.Point(Constants.Get(192), Constants.Get(196));
+			this.dgvDanhSach.Name = ResourceStrings.Get(105);
+			this.dgvDanhSach.ReadOnly = Constants.Get(200) != 0;
+			this.dgvDanhSach.SelectionMode = (DataGridViewSelectionMode)Constants.Get(204);
+			this.dgvDanhSach.Size = new System.Drawing.Size(Constants.Get(208), Constants.Get(212));
+			this.dgvDanhSach.TabIndex = Constants.Get(216);
+			this.dgvDanhSach.RowPrePaint += new DataGridViewRowPrePaintEventHandler(this.dgvDanhSach_RowPrePaint);
+			this.dgvDanhSach.DoubleClick += new System.EventHandler(this.dgvDanhSach_DoubleClick);
+			this.groupBoxTimKiem.BackColor = Color.Transparent;
+			this.groupBoxTimKiem.Controls.Add(this.chkTheoNgay);
+			this.groupBoxTimKiem.Controls.Add(this.chkTheoThang);
+			this.groupBoxTimKiem.Controls.Add(this.labelX7);
+			this.groupBoxTimKiem.Controls.Add(this.txttimtenkh);
+			this.groupBoxTimKiem.Controls.Add(this.dtpThang);
+			this.groupBoxTimKiem.Controls.Add(this.dtpNgay);
+			this.groupBoxTimKiem.Controls.Add(this.btnTim);
+			this.groupBoxTimKiem.Dock = (DockStyle)Constants.Get(220);
+			this.groupBoxTimKiem.Location = new System.Drawing.Point(Constants.Get(224), Constants.Get(228));
+			this.groupBoxTimKiem.Name = ResourceStrings.Get(126);
+			this.groupBoxTimKiem.Size = new System.Drawing.Size(Constants.Get(232), Constants.Get(236));
+			this.groupBoxTimKiem.TabIndex = Constants.Get(240);
+			this.groupBoxTimKiem.TabStop = Constants.Get(244) != 0;
+			this.chkTheoNgay.BackgroundStyle.CornerType = (eCornerType)Constants.Get(248);
+			this.chkTheoNgay.CheckBoxStyle = (eCheckBoxStyle)Constants.Get(252);
+			this.chkTheoNgay.Location = new System.Drawing.Point(Constants.Get(256), Constants.Get(260));
+			this.chkTheoNgay.Name = ResourceStrings.Get(145);
+			this.chkTheoNgay.Size = new System.Drawing.Size(Constants.Get(264), Constants.Get(268));
+			this.chkTheoNgay.Style = (eDotNetBarStyle)Constants.Get(272);
+			this.chkTheoNgay.TabIndex = Constants.Get(276);
+			this.chkTheoNgay.Text = ResourceStrings.Get(162);
+			this.chkTheoThang.BackgroundStyle.CornerType = (eCornerType)Constants.Get(280);
+			this.chkTheoThang.CheckBoxStyle = (eCheckBoxStyle)Constants.Get(284);
+			this.chkTheoThang.Location = new System.Drawing.Point(Constants.Get(288), Constants.Get(292));
+			this.chkTheoThang.Name = ResourceStrings.Get(171);
+			this.chkTheoThang.Size = new System.Drawing.Size(Constants.Get(296), Constants.Get(300));
+			this.chkTheoThang.Style = (eDotNetBarStyle)Constants.Get(304);
+			this.chkTheoThang.TabIndex = Constants.Get(308);
+			this.chkTheoThang.Text = ResourceStrings.Get(190);
+			this.labelX7.BackColor = Color.Transparent;
+			this.labelX7.BackgroundStyle.CornerType = (eCornerType)Constants.Get(312);
+			this.labelX7.Location = new System.Drawing.Point(Constants.Get(316), Constants.Get(320));
+			this.labelX7.Name = ResourceStrings.Get(201);
+			this.labelX7.Size = new System.Drawing.Size(Constants.Get(324), Constants.Get(328));
+			this.labelX7.TabIndex = Constants.Get(332);
+			this.labelX7.Text = ResourceStrings.Get(216);
+			this.txttimtenkh.Border.Class = ResourceStrings.Get(245);
+			this.txttimtenkh.Border.CornerType = (eCornerType)Constants.Get(336);
+			this.txttimtenkh.Location = new System.Drawing.Point(Constants.Get(340), Constants.Get(344));
+			this.txttimtenkh.Name = ResourceStrings.Get(272);
+			this.txttimtenkh.Size = new System.Drawing.Size(Constants.Get(348), Constants.Get(352));
+			this.txttimtenkh.TabIndex = Constants.Get(356);
+			this.txttimtenkh.WatermarkText = ResourceStrings.Get(295);
+			this.txttimtenkh.TextChanged += new System.EventHandler(this.txttimtenkh_TextChanged);
+			this.dtpThang.BackgroundStyle.Class = ResourceStrings.Get(350);
+			this.dtpThang.BackgroundStyle.CornerType = (eCornerType)Constants.Get(360);
+			this.dtpThang.ButtonDropDown.Shortcut = (eShortcut)Constants.Get(364);
+			this.dtpThang.ButtonDropDown.Visible = Constants.Get(368) != 0;
+			this.dtpThang.CustomFormat = ResourceStrings.Get(397);
+			this.dtpThang.Format = (DevComponents.Editors.eDateTimePickerFormat)Constants.Get(372);
+			this.dtpThang.IsPopupCalendarOpen = Constants.Get(376) != 0;
+			this.dtpThang.Location = new System.Drawing.Point(Constants.Get(380), Constants.Get(384));
+			this.dtpThang.MonthCalendar.AnnuallyMarkedDates = new DateTime[Constants.Get(388)];
+			this.dtpThang.MonthCalendar.BackgroundStyle.CornerType = (eCornerType)Constants.Get(392);
+			this.dtpThang.MonthCalendar.CalendarDimensions = new System.Drawing.Size(Constants.Get(396), Constants.Get(400));
+			this.dtpThang.MonthCalendar.ClearButtonVisible = Constants.Get(404) != 0;
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = (eColorSchemePart)Constants.Get(408);
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = Constants.Get(412);
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = (eColorSchemePart)Constants.Get(416);
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.BorderTop = (eStyleBorderType)Constants.Get(420);
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = (eColorSchemePart)Constants.Get(424);
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = Constants.Get(428);
+			this.dtpThang.MonthCalendar.CommandsBackgroundStyle.CornerType = (eCornerType)Constants.Get(432);
+			this.dtpThang.MonthCalendar.DisplayMonth = new DateTime(Constants.Get(436), Constants.Get(440), Constants.Get(444), Constants.Get(448), Constants.Get(452), Constants.Get(456), Constants.Get(460));
+			this.dtpThang.MonthCalendar.MarkedDates = new DateTime[Constants.Get(464)];
+			this.dtpThang.MonthCalendar.MonthlyMarkedDates = new DateTime[Constants.Get(468)];
+			this.dtpThang.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = (eColorSchemePart)Constants.Get(472);
+			this.dtpThang.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = Constants.Get(476);
+			this.dtpThang.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = (eColorSchemePart)Constants.Get(480);
+			this.dtpThang.MonthCalendar.NavigationBackgroundStyle.CornerType = (eCornerType)Constants.Get(484);
+			this.dtpThang.MonthCalendar.TodayButtonVisible = Constants.Get(488) != 0;
+			this.dtpThang.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[Constants.Get(492)];
+			this.dtpThang.Name = ResourceStrings.Get(412);
+			this.dtpThang.Size = new System.Drawing.Size(Constants.Get(496), Constants.Get(500));
+			this.dtpThang.Style = (eDotNetBarStyle)Constants.Get(504);
+			this.dtpThang.TabIndex = Constants.Get(508);
+			this.dtpNgay.BackgroundStyle.Class = ResourceStrings.Get(350);
+			this.dtpNgay.BackgroundStyle.CornerType = (eCornerType)Constants.Get(512);
+			this.dtpNgay.ButtonDropDown.Shortcut = (eShortcut)Constants.Get(516);
+			this.dtpNgay.ButtonDropDown.Visible = Constants.Get(520) != 0;
+			this.dtpNgay.CustomFormat = ResourceStrings.Get(429);
+			this.dtpNgay.Format = (DevComponents.Editors.eDateTimePickerFormat)Constants.Get(524);
+			this.dtpNgay.IsPopupCalendarOpen = Constants.Get(528) != 0;
+			this.dtpNgay.Location = new System.Drawing.Point(Constants.Get(532), Constants.Get(536));
+			this.dtpNgay.MonthCalendar.AnnuallyMarkedDates = new DateTime[Constants.Get(540)];
+			this.dtpNgay.MonthCalendar.BackgroundStyle.CornerType = (eCornerType)Constants.Get(544);
+			this.dtpNgay.MonthCalendar.CalendarDimensions = new System.Drawing.Size(Constants.Get(548), Constants.Get(552));
+			this.dtpNgay.MonthCalendar.ClearButtonVisible = Constants.Get(556) != 0;
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = (eColorSchemePart)Constants.Get(560);
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = Constants.Get(564);
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = (eColorSchemePart)Constants.Get(568);
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.BorderTop = (eStyleBorderType)Constants.Get(572);
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = (eColorSchemePart)Constants.Get(576);
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = Constants.Get(580);
+			this.dtpNgay.MonthCalendar.CommandsBackgroundStyle.CornerType = (eCornerType)Constants.Get(584);
+			this.dtpNgay.MonthCalendar.DisplayMonth = new DateTime(Constants.Get(588), Constants.Get(592), Constants.Get(596), Constants.Get(600), Constants.Get(604), Constants.Get(608), Constants.Get(612));
+			this.dtpNgay.MonthCalendar.MarkedDates = new DateTime[Constants.Get(616)];
+			this.dtpNgay.MonthCalendar.MonthlyMarkedDates = new DateTime[Constants.Get(620)];
+			this.dtpNgay.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = (eColorSchemePart)Constants.Get(624);
+			this.dtpNgay.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = Constants.Get(628);
+			this.dtpNgay.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = (eColorSchemePart)Constants.Get(632);
+			this.dtpNgay.MonthCalendar.NavigationBackgroundStyle.CornerType = (eCornerType)Constants.Get(636);
+			this.dtpNgay.MonthCalendar.TodayButtonVisible = Constants.Get(640) != 0;
+			this.dtpNgay.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[Constants.Get(644)];
+			this.dtpNgay.Name = ResourceStrings.Get(450);
+			this.dtpNgay.Size = new System.Drawing.Size(Constants.Get(648), Constants.Get(652));
+			this.dtpNgay.Style = (eDotNetBarStyle)Constants.Get(656);
+			this.dtpNgay.TabIndex = Constants.Get(660);
+			this.btnTim.AccessibleRole = (AccessibleRole)Constants.Get(664);
+			this.btnTim.ColorTable = (eButtonColor)Constants.Get(668);
+			this.btnTim.Location = new System.Drawing.Point(Constants.Get(672), Constants.Get(676));
+			this.btnTim.Name = ResourceStrings.Get(465);
+			this.btnTim.Size = new System.Drawing.Size(Constants.Get(680), Constants.Get(684));
+			this.btnTim.Style = (eDotNetBarStyle)Constants.Get(688);
+			this.btnTim.TabIndex = Constants.Get(692);
+			this.btnTim.Text = ResourceStrings.Get(480);
+			this.btnTim.Click += new System.EventHandler(this.btnTim_Click);
+			this.ClientSize = new System.Drawing.Size(Constants.Get(696), Constants.Get(700));
+			this.Controls.Add(this.groupPanelMain);
+			this.FormBorderStyle = (FormBorderStyle)Constants.Get(704);
+			this.Name = ResourceStrings.Get(487);
+			this.StartPosition = (FormStartPosition)Constants.Get(708);
+			this.Text = ResourceStrings.Get(536);
+			this.Load += new System.EventHandler(this.frmtim_khachhang_thunokh_Load);
+			this.groupPanelMain.ResumeLayout(Constants.Get(712) != 0);
+			this.groupBoxDanhSach.ResumeLayout(Constants.Get(716) != 0);
+			((ISupportInitialize)this.dgvDanhSach).EndInit();
+			this.groupBoxTimKiem.ResumeLayout(Constants.Get(720) != 0);
+			((ISupportInitialize)this.dtpThang).EndInit();
+			((ISupportInitialize)this.dtpNgay).EndInit();
+			this.ResumeLayout(Constants.Get(724) != 0);
 		}
 
 		private void frmtim_khachhang_thunokh_Load(object sender, EventArgs e)
 		{
-			DateValueSetter.Set(this.dtpNgay, Holder038.Now());
-			DateValueSetter.Set(this.dtpThang, Holder038.Now());
+			this.dtpNgay.Value = DateTime.Now;
+			this.dtpThang.Value = DateTime.Now;
 		}
 
 		private void TimTheoNgay()
@@ -294,33 +294,33 @@ namespace PellaLio.Admin
 			try
 			{
 				string text = ResourceStrings.Get(599);
-				text = Holder267.Concat(text, ResourceStrings.Get(809));
-				text = Holder267.Concat(text, ResourceStrings.Get(1139));
-				text = Holder267.Concat(text, ResourceStrings.Get(1431));
-				DateTime ngay = Holder096.GetValue(this.dtpNgay);
-				DataTable dataTable = SingletonHolder408.GetDataTable(this.ketNoi, SingletonHolder433.Concat(new object[]
+				text = string.Concat(text, ResourceStrings.Get(809));
+				text = string.Concat(text, ResourceStrings.Get(1139));
+				text = string.Concat(text, ResourceStrings.Get(1431));
+				DateTime ngay = this.dtpNgay.Value;
+				DataTable dataTable = this.ketNoi.GetDataTable(string.Concat(new object[]
 				{
 					text,
 					ResourceStrings.Get(1544),
-					Holder210.Day(ref ngay),
+					ngay.Day,
 					ResourceStrings.Get(1587),
-					Holder153.Month(ref ngay),
+					ngay.Month,
 					ResourceStrings.Get(1636),
-					SingletonHolder458.Year(ref ngay),
+					ngay.Year,
 					ResourceStrings.Get(1683)
 				}));
-				if (!((SingletonHolder358.GetCount(SingletonHolder383.GetRows(dataTable)) > Constants.Get(764) ? 1 : 0) == Constants.Get(768)))
+				if (!((dataTable.Rows.Count > Constants.Get(764) ? 1 : 0) == Constants.Get(768)))
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, dataTable);
+					this.dgvDanhSach.DataSource = dataTable;
 				}
 				else
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, null);
+					this.dgvDanhSach.DataSource = null;
 				}
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.DialogResult dialogResult = SingletonHolder283.Show(SingletonHolder308.GetMessage(ex), ResourceStrings.Get(1686));
+				MessageBox.Show(ex.Message, ResourceStrings.Get(1686));
 			}
 		}
 
@@ -329,31 +329,31 @@ namespace PellaLio.Admin
 			try
 			{
 				string text = ResourceStrings.Get(599);
-				text = Holder267.Concat(text, ResourceStrings.Get(809));
-				text = Holder267.Concat(text, ResourceStrings.Get(1139));
-				text = Holder267.Concat(text, ResourceStrings.Get(1431));
-				DateTime thang = Holder096.GetValue(this.dtpThang);
-				DataTable dataTable = SingletonHolder408.GetDataTable(this.ketNoi, SingletonHolder433.Concat(new object[]
+				text = string.Concat(text, ResourceStrings.Get(809));
+				text = string.Concat(text, ResourceStrings.Get(1139));
+				text = string.Concat(text, ResourceStrings.Get(1431));
+				DateTime thang = this.dtpThang.Value;
+				DataTable dataTable = this.ketNoi.GetDataTable(string.Concat(new object[]
 				{
 					text,
 					ResourceStrings.Get(1727),
-					Holder153.Month(ref thang),
+					thang.Month,
 					ResourceStrings.Get(1636),
-					SingletonHolder458.Year(ref thang),
+					thang.Year,
 					ResourceStrings.Get(1683)
 				}));
-				if (!((SingletonHolder358.GetCount(SingletonHolder383.GetRows(dataTable)) > Constants.Get(800) ? 1 : 0) == Constants.Get(804)))
+				if (!((dataTable.Rows.Count > Constants.Get(800) ? 1 : 0) == Constants.Get(804)))
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, dataTable);
+					this.dgvDanhSach.DataSource = dataTable;
 				}
 				else
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, null);
+					this.dgvDanhSach.DataSource = null;
 				}
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.DialogResult dialogResult = SingletonHolder283.Show(SingletonHolder308.GetMessage(ex), ResourceStrings.Get(1686));
+				MessageBox.Show(ex.Message, ResourceStrings.Get(1686));
 			}
 		}
 
@@ -362,35 +362,35 @@ namespace PellaLio.Admin
 			try
 			{
 				string text = ResourceStrings.Get(599);
-				text = Holder267.Concat(text, ResourceStrings.Get(809));
-				text = Holder267.Concat(text, ResourceStrings.Get(1139));
-				text = Holder267.Concat(text, ResourceStrings.Get(1431));
-				DateTime ngay = Holder096.GetValue(this.dtpNgay);
-				text = SingletonHolder433.Concat(new object[]
+				text = string.Concat(text, ResourceStrings.Get(809));
+				text = string.Concat(text, ResourceStrings.Get(1139));
+				text = string.Concat(text, ResourceStrings.Get(1431));
+				DateTime ngay = this.dtpNgay.Value;
+				text = string.Concat(new object[]
 				{
 					text,
 					ResourceStrings.Get(1544),
-					Holder210.Day(ref ngay),
+					ngay.Day,
 					ResourceStrings.Get(1587),
-					Holder153.Month(ref ngay),
+					ngay.Month,
 					ResourceStrings.Get(1636),
-					SingletonHolder458.Year(ref ngay),
+					ngay.Year,
 					ResourceStrings.Get(1683)
 				});
-				text = Holder324.Concat(text, ResourceStrings.Get(1774), (TextGetter.Get(this.txttimtenkh) ?? string.Empty).Replace("'", "''"), ResourceStrings.Get(1827));
-				DataTable dataTable = SingletonHolder408.GetDataTable(this.ketNoi, text);
-				if (!((SingletonHolder358.GetCount(SingletonHolder383.GetRows(dataTable)) > Constants.Get(844) ? 1 : 0) == Constants.Get(848)))
+				text = string.Concat(text, ResourceStrings.Get(1774), (this.txttimtenkh.Text ?? string.Empty).Replace("'", "''"), ResourceStrings.Get(1827));
+				DataTable dataTable = this.ketNoi.GetDataTable(text);
+				if (!((dataTable.Rows.Count > Constants.Get(844) ? 1 : 0) == Constants.Get(848)))
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, dataTable);
+					this.dgvDanhSach.DataSource = dataTable;
 				}
 				else
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, null);
+					this.dgvDanhSach.DataSource = null;
 				}
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.DialogResult dialogResult = SingletonHolder283.Show(SingletonHolder308.GetMessage(ex), ResourceStrings.Get(1686));
+				MessageBox.Show(ex.Message, ResourceStrings.Get(1686));
 			}
 		}
 
@@ -399,43 +399,43 @@ namespace PellaLio.Admin
 			try
 			{
 				string text = ResourceStrings.Get(599);
-				text = Holder267.Concat(text, ResourceStrings.Get(809));
-				text = Holder267.Concat(text, ResourceStrings.Get(1906));
-				text = Holder267.Concat(text, ResourceStrings.Get(1431));
-				DateTime thang = Holder096.GetValue(this.dtpThang);
-				text = SingletonHolder433.Concat(new object[]
+				text = string.Concat(text, ResourceStrings.Get(809));
+				text = string.Concat(text, ResourceStrings.Get(1906));
+				text = string.Concat(text, ResourceStrings.Get(1431));
+				DateTime thang = this.dtpThang.Value;
+				text = string.Concat(new object[]
 				{
 					text,
 					ResourceStrings.Get(1727),
-					Holder153.Month(ref thang),
+					thang.Month,
 					ResourceStrings.Get(1636),
-					SingletonHolder458.Year(ref thang),
+					thang.Year,
 					ResourceStrings.Get(1683)
 				});
-				text = Holder324.Concat(text, ResourceStrings.Get(1774), (TextGetter.Get(this.txttimtenkh) ?? string.Empty).Replace("'", "''"), ResourceStrings.Get(1827));
-				DataTable dataTable = SingletonHolder408.GetDataTable(this.ketNoi, text);
-				if (!((SingletonHolder358.GetCount(SingletonHolder383.GetRows(dataTable)) > Constants.Get(880) ? 1 : 0) == Constants.Get(884)))
+				text = string.Concat(text, ResourceStrings.Get(1774), (this.txttimtenkh.Text ?? string.Empty).Replace("'", "''"), ResourceStrings.Get(1827));
+				DataTable dataTable = this.ketNoi.GetDataTable(text);
+				if (!((dataTable.Rows.Count > Constants.Get(880) ? 1 : 0) == Constants.Get(884)))
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, dataTable);
+					this.dgvDanhSach.DataSource = dataTable;
 				}
 				else
 				{
-					SingletonHolder333.SetDataSource(this.dgvDanhSach, null);
+					this.dgvDanhSach.DataSource = null;
 				}
 			}
 			catch (System.Exception ex)
 			{
-				System.Windows.Forms.DialogResult dialogResult = SingletonHolder283.Show(SingletonHolder308.GetMessage(ex), ResourceStrings.Get(1686));
+				MessageBox.Show(ex.Message, ResourceStrings.Get(1686));
 			}
 		}
 
 		private void dgvDanhSach_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
 		{
 			int num;
-			bool flag = (RowCollectionCount.Get(GridRowsGetter.Get(this.dgvDanhSach)) > Constants.Get(888) ? 1 : 0) == Constants.Get(892);
+			bool flag = (this.dgvDanhSach.Rows.Count > Constants.Get(888) ? 1 : 0) == Constants.Get(892);
 			if (!flag)
 			{
-				num = GridRowCountGetter.Get(this.dgvDanhSach) - Constants.Get(896);
+				num = this.dgvDanhSach.RowCount - Constants.Get(896);
 				for (;;)
 				{
 					flag = (num < Constants.Get(920) ? 1 : 0) == Constants.Get(924);
@@ -443,17 +443,17 @@ namespace PellaLio.Admin
 					{
 						break;
 					}
-					flag = (StringEquality.AreEqual(ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(RowIndexer.Get(GridRowsGetter.Get(this.dgvDanhSach), num)), Constants.Get(900)))), ResourceStrings.Get(2196)) ? 1 : 0) == Constants.Get(904);
+					flag = (Convert.ToString(this.dgvDanhSach.Rows[num].Cells[Constants.Get(900)].Value) == ResourceStrings.Get(2196) ? 1 : 0) == Constants.Get(904);
 					if (!flag)
 					{
-						CellBackColorSetter.Set(RowDefaultCellStyleGetter.Get(RowIndexer.Get(GridRowsGetter.Get(this.dgvDanhSach), num)), RowColorA.Get());
+						this.dgvDanhSach.Rows[num].DefaultCellStyle.BackColor = RowColorA.Get();
 					}
 					else
 					{
-						flag = (StringEquality.AreEqual(ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(RowIndexer.Get(GridRowsGetter.Get(this.dgvDanhSach), num)), Constants.Get(908)))), ResourceStrings.Get(2209)) ? 1 : 0) == Constants.Get(912);
+						flag = (Convert.ToString(this.dgvDanhSach.Rows[num].Cells[Constants.Get(908)].Value) == ResourceStrings.Get(2209) ? 1 : 0) == Constants.Get(912);
 						if (!flag)
 						{
-							CellBackColorSetter.Set(RowDefaultCellStyleGetter.Get(RowIndexer.Get(GridRowsGetter.Get(this.dgvDanhSach), num)), RowColorB.Get());
+							this.dgvDanhSach.Rows[num].DefaultCellStyle.BackColor = RowColorB.Get();
 						}
 					}
 					num -= Constants.Get(916);
@@ -463,33 +463,33 @@ namespace PellaLio.Admin
 
 		private void dgvDanhSach_DoubleClick(object sender, EventArgs e)
 		{
-			if (CurrentRowGetter.Get(this.dgvDanhSach) == null)
+			if (this.dgvDanhSach.CurrentRow == null)
 			{
 				return;
 			}
-			string text = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(928))));
-			string text2 = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(932))));
-			string text3 = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(936))));
-			string text4 = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(940))));
-			string text5 = ControlText.Get(CellValueGetter.Get(CellIndexer.Get(RowCellsGetter.Get(CurrentRowGetter.Get(this.dgvDanhSach)), Constants.Get(944))));
+			string text = Convert.ToString(this.dgvDanhSach.CurrentRow.Cells[Constants.Get(928)].Value);
+			string text2 = Convert.ToString(this.dgvDanhSach.CurrentRow.Cells[Constants.Get(932)].Value);
+			string text3 = Convert.ToString(this.dgvDanhSach.CurrentRow.Cells[Constants.Get(936)].Value);
+			string text4 = Convert.ToString(this.dgvDanhSach.CurrentRow.Cells[Constants.Get(940)].Value);
+			string text5 = Convert.ToString(this.dgvDanhSach.CurrentRow.Cells[Constants.Get(944)].Value);
 			bool flag = this.LAYDL != null;
 			if (flag)
 			{
 				this.LAYDL(text, text2, text3, text4, text5);
 			}
-			FormCloser.Close(this);
+			this.Close();
 		}
 
 		private void btnTim_Click(object sender, EventArgs e)
 		{
-			bool flag = (CheckedGetter.Get(this.chkTheoNgay) ? 1 : 0) == Constants.Get(968);
+			bool flag = (this.chkTheoNgay.Checked ? 1 : 0) == Constants.Get(968);
 			if (!flag)
 			{
 				this.TimTheoNgay();
 			}
 			else
 			{
-				bool flag2 = (CheckedGetter.Get(this.chkTheoThang) ? 1 : 0) == Constants.Get(972);
+				bool flag2 = (this.chkTheoThang.Checked ? 1 : 0) == Constants.Get(972);
 				if (!flag2)
 				{
 					this.TimTheoThang();
