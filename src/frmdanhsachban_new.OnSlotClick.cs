@@ -56,7 +56,7 @@ namespace PellaLio.Admin
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             // Zero picks the new-booking form; any other value picks the edit form.
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 // User and table are set before the dialog runs, so the form has them when it
@@ -91,7 +91,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton02));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -118,7 +118,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton03));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -145,7 +145,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton04));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -172,7 +172,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton05));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -199,7 +199,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton06));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -226,7 +226,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton07));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -253,7 +253,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton08));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -280,7 +280,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton09));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -307,7 +307,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton10));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -334,7 +334,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton11));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -361,7 +361,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton12));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -388,7 +388,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton13));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -415,7 +415,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton14));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -442,7 +442,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton15));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -469,7 +469,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton16));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -496,7 +496,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton17));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -523,7 +523,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton18));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -550,7 +550,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton19));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -577,7 +577,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton20));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -604,7 +604,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton21));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -631,7 +631,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton22));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -658,7 +658,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton23));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -685,7 +685,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton24));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -712,7 +712,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton25));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -739,7 +739,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton26));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -766,7 +766,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton27));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -793,7 +793,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton28));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -820,7 +820,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton29));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;
@@ -847,7 +847,7 @@ namespace PellaLio.Admin
             string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton30));
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
-            if (SingletonHolder358.lcc(SingletonHolder383.leb(data)) == 0)
+            if (data.Rows.Count == 0)
             {
                 frmdatban_cashier_them datban = new frmdatban_cashier_them();
                 datban.USER = taikhoan_danhsachban;

@@ -43,7 +43,7 @@ namespace PellaLio.Admin
             // looked-up constant, and that flag is then compared with a second one. Which branch
             // means a free table depends on both values, so change them together. Each handler
             // uses its own pair of keys, so editing one pair affects only that table.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261880) ? 1 : 0) != Constants.bwd(261884))
+            if ((kq.Rows.Count > Constants.Get(261880) ? 1 : 0) != Constants.Get(261884))
             {
                 // The new-booking dialog gets the account and the combo-box selection but not
                 // soban, which only the edit dialog receives.
@@ -84,7 +84,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261888 and 261892 appear only in this handler.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261888) ? 1 : 0) != Constants.bwd(261892))
+            if ((kq.Rows.Count > Constants.Get(261888) ? 1 : 0) != Constants.Get(261892))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -113,7 +113,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261896 and 261900 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261896) ? 1 : 0) != Constants.bwd(261900))
+            if ((kq.Rows.Count > Constants.Get(261896) ? 1 : 0) != Constants.Get(261900))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -141,7 +141,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261904 and 261908 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261904) ? 1 : 0) != Constants.bwd(261908))
+            if ((kq.Rows.Count > Constants.Get(261904) ? 1 : 0) != Constants.Get(261908))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -168,7 +168,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261912 and 261916 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261912) ? 1 : 0) != Constants.bwd(261916))
+            if ((kq.Rows.Count > Constants.Get(261912) ? 1 : 0) != Constants.Get(261916))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -195,7 +195,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261920 and 261924 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261920) ? 1 : 0) != Constants.bwd(261924))
+            if ((kq.Rows.Count > Constants.Get(261920) ? 1 : 0) != Constants.Get(261924))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -222,7 +222,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261928 and 261932 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261928) ? 1 : 0) != Constants.bwd(261932))
+            if ((kq.Rows.Count > Constants.Get(261928) ? 1 : 0) != Constants.Get(261932))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -249,7 +249,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261936 and 261940 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261936) ? 1 : 0) != Constants.bwd(261940))
+            if ((kq.Rows.Count > Constants.Get(261936) ? 1 : 0) != Constants.Get(261940))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -276,7 +276,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261944 and 261948 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261944) ? 1 : 0) != Constants.bwd(261948))
+            if ((kq.Rows.Count > Constants.Get(261944) ? 1 : 0) != Constants.Get(261948))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -303,7 +303,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261952 and 261956 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261952) ? 1 : 0) != Constants.bwd(261956))
+            if ((kq.Rows.Count > Constants.Get(261952) ? 1 : 0) != Constants.Get(261956))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -330,7 +330,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261960 and 261964 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261960) ? 1 : 0) != Constants.bwd(261964))
+            if ((kq.Rows.Count > Constants.Get(261960) ? 1 : 0) != Constants.Get(261964))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -357,7 +357,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261968 and 261972 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261968) ? 1 : 0) != Constants.bwd(261972))
+            if ((kq.Rows.Count > Constants.Get(261968) ? 1 : 0) != Constants.Get(261972))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -384,7 +384,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261976 and 261980 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261976) ? 1 : 0) != Constants.bwd(261980))
+            if ((kq.Rows.Count > Constants.Get(261976) ? 1 : 0) != Constants.Get(261980))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -411,7 +411,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261984 and 261988 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261984) ? 1 : 0) != Constants.bwd(261988))
+            if ((kq.Rows.Count > Constants.Get(261984) ? 1 : 0) != Constants.Get(261988))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -438,7 +438,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261992 and 261996 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(261992) ? 1 : 0) != Constants.bwd(261996))
+            if ((kq.Rows.Count > Constants.Get(261992) ? 1 : 0) != Constants.Get(261996))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -465,7 +465,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262000 and 262004 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262000) ? 1 : 0) != Constants.bwd(262004))
+            if ((kq.Rows.Count > Constants.Get(262000) ? 1 : 0) != Constants.Get(262004))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -492,7 +492,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262008 and 262012 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262008) ? 1 : 0) != Constants.bwd(262012))
+            if ((kq.Rows.Count > Constants.Get(262008) ? 1 : 0) != Constants.Get(262012))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -519,7 +519,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262016 and 262020 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262016) ? 1 : 0) != Constants.bwd(262020))
+            if ((kq.Rows.Count > Constants.Get(262016) ? 1 : 0) != Constants.Get(262020))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -546,7 +546,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262024 and 262028 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262024) ? 1 : 0) != Constants.bwd(262028))
+            if ((kq.Rows.Count > Constants.Get(262024) ? 1 : 0) != Constants.Get(262028))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -574,7 +574,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262032 and 262036 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262032) ? 1 : 0) != Constants.bwd(262036))
+            if ((kq.Rows.Count > Constants.Get(262032) ? 1 : 0) != Constants.Get(262036))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -601,7 +601,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262040 and 262044 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262040) ? 1 : 0) != Constants.bwd(262044))
+            if ((kq.Rows.Count > Constants.Get(262040) ? 1 : 0) != Constants.Get(262044))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -628,7 +628,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262048 and 262052 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262048) ? 1 : 0) != Constants.bwd(262052))
+            if ((kq.Rows.Count > Constants.Get(262048) ? 1 : 0) != Constants.Get(262052))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -655,7 +655,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262056 and 262060 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262056) ? 1 : 0) != Constants.bwd(262060))
+            if ((kq.Rows.Count > Constants.Get(262056) ? 1 : 0) != Constants.Get(262060))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -682,7 +682,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262064 and 262068 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262064) ? 1 : 0) != Constants.bwd(262068))
+            if ((kq.Rows.Count > Constants.Get(262064) ? 1 : 0) != Constants.Get(262068))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -709,7 +709,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262072 and 262076 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262072) ? 1 : 0) != Constants.bwd(262076))
+            if ((kq.Rows.Count > Constants.Get(262072) ? 1 : 0) != Constants.Get(262076))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -736,7 +736,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262080 and 262084 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262080) ? 1 : 0) != Constants.bwd(262084))
+            if ((kq.Rows.Count > Constants.Get(262080) ? 1 : 0) != Constants.Get(262084))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -763,7 +763,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262088 and 262092 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262088) ? 1 : 0) != Constants.bwd(262092))
+            if ((kq.Rows.Count > Constants.Get(262088) ? 1 : 0) != Constants.Get(262092))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -790,7 +790,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262096 and 262100 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262096) ? 1 : 0) != Constants.bwd(262100))
+            if ((kq.Rows.Count > Constants.Get(262096) ? 1 : 0) != Constants.Get(262100))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -817,7 +817,7 @@ namespace PellaLio.Admin
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262104 and 262108 are used only here.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262104) ? 1 : 0) != Constants.bwd(262108))
+            if ((kq.Rows.Count > Constants.Get(262104) ? 1 : 0) != Constants.Get(262108))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;
@@ -845,7 +845,7 @@ namespace PellaLio.Admin
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262112 and 262116 are used only here. The key pairs step by 4 from handler to
             // handler, and no pair is shared.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(kq)) > Constants.bwd(262112) ? 1 : 0) != Constants.bwd(262116))
+            if ((kq.Rows.Count > Constants.Get(262112) ? 1 : 0) != Constants.Get(262116))
             {
                 frmdatban_cashier_them f = InstanceHolder250.nns();
                 f.USER = taikhoan_danhsachban;

@@ -30,7 +30,7 @@ namespace PellaLio.Admin
             // pair of keys, and they step by 8 from one handler to the next: 261160 and 261164
             // here, 261168 and 261172 for table 29, down to 261392 and 261396 for table 1.
             // Changing one table's pair leaves the other tables unchanged.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261160) ? 1 : 0) == Constants.bwd(261164))
+            if ((dt.Rows.Count > Constants.Get(261160) ? 1 : 0) == Constants.Get(261164))
             {
                 // Edit branch: the table already has a booking.
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
@@ -70,7 +70,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton293));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261168) ? 1 : 0) == Constants.bwd(261172))
+            if ((dt.Rows.Count > Constants.Get(261168) ? 1 : 0) == Constants.Get(261172))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -97,7 +97,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton283));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261176) ? 1 : 0) == Constants.bwd(261180))
+            if ((dt.Rows.Count > Constants.Get(261176) ? 1 : 0) == Constants.Get(261180))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -124,7 +124,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton273));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261184) ? 1 : 0) == Constants.bwd(261188))
+            if ((dt.Rows.Count > Constants.Get(261184) ? 1 : 0) == Constants.Get(261188))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -151,7 +151,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton263));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261192) ? 1 : 0) == Constants.bwd(261196))
+            if ((dt.Rows.Count > Constants.Get(261192) ? 1 : 0) == Constants.Get(261196))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -178,7 +178,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton253));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261200) ? 1 : 0) == Constants.bwd(261204))
+            if ((dt.Rows.Count > Constants.Get(261200) ? 1 : 0) == Constants.Get(261204))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -205,7 +205,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton243));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261208) ? 1 : 0) == Constants.bwd(261212))
+            if ((dt.Rows.Count > Constants.Get(261208) ? 1 : 0) == Constants.Get(261212))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -232,7 +232,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton233));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261216) ? 1 : 0) == Constants.bwd(261220))
+            if ((dt.Rows.Count > Constants.Get(261216) ? 1 : 0) == Constants.Get(261220))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -259,7 +259,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton223));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261224) ? 1 : 0) == Constants.bwd(261228))
+            if ((dt.Rows.Count > Constants.Get(261224) ? 1 : 0) == Constants.Get(261228))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -286,7 +286,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton213));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261232) ? 1 : 0) == Constants.bwd(261236))
+            if ((dt.Rows.Count > Constants.Get(261232) ? 1 : 0) == Constants.Get(261236))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -313,7 +313,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton203));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261240) ? 1 : 0) == Constants.bwd(261244))
+            if ((dt.Rows.Count > Constants.Get(261240) ? 1 : 0) == Constants.Get(261244))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -340,7 +340,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton193));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261248) ? 1 : 0) == Constants.bwd(261252))
+            if ((dt.Rows.Count > Constants.Get(261248) ? 1 : 0) == Constants.Get(261252))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -367,7 +367,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton183));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261256) ? 1 : 0) == Constants.bwd(261260))
+            if ((dt.Rows.Count > Constants.Get(261256) ? 1 : 0) == Constants.Get(261260))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -394,7 +394,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton173));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261264) ? 1 : 0) == Constants.bwd(261268))
+            if ((dt.Rows.Count > Constants.Get(261264) ? 1 : 0) == Constants.Get(261268))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -421,7 +421,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton163));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261272) ? 1 : 0) == Constants.bwd(261276))
+            if ((dt.Rows.Count > Constants.Get(261272) ? 1 : 0) == Constants.Get(261276))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -448,7 +448,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton153));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261280) ? 1 : 0) == Constants.bwd(261284))
+            if ((dt.Rows.Count > Constants.Get(261280) ? 1 : 0) == Constants.Get(261284))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -475,7 +475,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton143));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261288) ? 1 : 0) == Constants.bwd(261292))
+            if ((dt.Rows.Count > Constants.Get(261288) ? 1 : 0) == Constants.Get(261292))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -502,7 +502,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton133));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261296) ? 1 : 0) == Constants.bwd(261300))
+            if ((dt.Rows.Count > Constants.Get(261296) ? 1 : 0) == Constants.Get(261300))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -529,7 +529,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton123));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261304) ? 1 : 0) == Constants.bwd(261308))
+            if ((dt.Rows.Count > Constants.Get(261304) ? 1 : 0) == Constants.Get(261308))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -556,7 +556,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton113));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261312) ? 1 : 0) == Constants.bwd(261316))
+            if ((dt.Rows.Count > Constants.Get(261312) ? 1 : 0) == Constants.Get(261316))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -583,7 +583,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton103));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261320) ? 1 : 0) == Constants.bwd(261324))
+            if ((dt.Rows.Count > Constants.Get(261320) ? 1 : 0) == Constants.Get(261324))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -611,7 +611,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton92));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261328) ? 1 : 0) == Constants.bwd(261332))
+            if ((dt.Rows.Count > Constants.Get(261328) ? 1 : 0) == Constants.Get(261332))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -638,7 +638,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton82));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261336) ? 1 : 0) == Constants.bwd(261340))
+            if ((dt.Rows.Count > Constants.Get(261336) ? 1 : 0) == Constants.Get(261340))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -665,7 +665,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton72));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261344) ? 1 : 0) == Constants.bwd(261348))
+            if ((dt.Rows.Count > Constants.Get(261344) ? 1 : 0) == Constants.Get(261348))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -692,7 +692,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton62));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261352) ? 1 : 0) == Constants.bwd(261356))
+            if ((dt.Rows.Count > Constants.Get(261352) ? 1 : 0) == Constants.Get(261356))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -719,7 +719,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton52));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261360) ? 1 : 0) == Constants.bwd(261364))
+            if ((dt.Rows.Count > Constants.Get(261360) ? 1 : 0) == Constants.Get(261364))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -746,7 +746,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton42));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261368) ? 1 : 0) == Constants.bwd(261372))
+            if ((dt.Rows.Count > Constants.Get(261368) ? 1 : 0) == Constants.Get(261372))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -773,7 +773,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton32));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261376) ? 1 : 0) == Constants.bwd(261380))
+            if ((dt.Rows.Count > Constants.Get(261376) ? 1 : 0) == Constants.Get(261380))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -801,7 +801,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton2));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261384) ? 1 : 0) == Constants.bwd(261388))
+            if ((dt.Rows.Count > Constants.Get(261384) ? 1 : 0) == Constants.Get(261388))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;
@@ -829,7 +829,7 @@ namespace PellaLio.Admin
             string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton110));
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(261392) ? 1 : 0) == Constants.bwd(261396))
+            if ((dt.Rows.Count > Constants.Get(261392) ? 1 : 0) == Constants.Get(261396))
             {
                 frmdatban_cashier_sua frm = InstanceHolder232.nmi();
                 frm.USER = this.taikhoan_danhsachban;

@@ -27,10 +27,10 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // The comparison is first reduced to 1 or 0 and then compared with a second constant.
-            // Which branch runs therefore depends on both values passed to Constants.bwd. Each
+            // Which branch runs therefore depends on both values passed to Constants.Get. Each
             // handler passes its own pair, so copying this test into another handler means copying
             // its pair too.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260912) ? 1 : 0) == Constants.bwd(260916))
+            if ((dt.Rows.Count > Constants.Get(260912) ? 1 : 0) == Constants.Get(260916))
             {
                 // Only this branch assigns soban. The other form learns the table only through
                 // cmbban.
@@ -72,7 +72,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260904 and 260908. Keep the pair with this handler.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260904) ? 1 : 0) == Constants.bwd(260908))
+            if ((dt.Rows.Count > Constants.Get(260904) ? 1 : 0) == Constants.Get(260908))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -104,7 +104,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260896 and 260900.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260896) ? 1 : 0) == Constants.bwd(260900))
+            if ((dt.Rows.Count > Constants.Get(260896) ? 1 : 0) == Constants.Get(260900))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -135,7 +135,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260888 and 260892.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260888) ? 1 : 0) == Constants.bwd(260892))
+            if ((dt.Rows.Count > Constants.Get(260888) ? 1 : 0) == Constants.Get(260892))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -166,7 +166,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260880 and 260884.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260880) ? 1 : 0) == Constants.bwd(260884))
+            if ((dt.Rows.Count > Constants.Get(260880) ? 1 : 0) == Constants.Get(260884))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -197,7 +197,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260872 and 260876.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260872) ? 1 : 0) == Constants.bwd(260876))
+            if ((dt.Rows.Count > Constants.Get(260872) ? 1 : 0) == Constants.Get(260876))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -228,7 +228,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260864 and 260868.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260864) ? 1 : 0) == Constants.bwd(260868))
+            if ((dt.Rows.Count > Constants.Get(260864) ? 1 : 0) == Constants.Get(260868))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -259,7 +259,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260856 and 260860.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260856) ? 1 : 0) == Constants.bwd(260860))
+            if ((dt.Rows.Count > Constants.Get(260856) ? 1 : 0) == Constants.Get(260860))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -290,7 +290,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260848 and 260852.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260848) ? 1 : 0) == Constants.bwd(260852))
+            if ((dt.Rows.Count > Constants.Get(260848) ? 1 : 0) == Constants.Get(260852))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -322,7 +322,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260840 and 260844.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260840) ? 1 : 0) == Constants.bwd(260844))
+            if ((dt.Rows.Count > Constants.Get(260840) ? 1 : 0) == Constants.Get(260844))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -355,7 +355,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260832 and 260836.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260832) ? 1 : 0) == Constants.bwd(260836))
+            if ((dt.Rows.Count > Constants.Get(260832) ? 1 : 0) == Constants.Get(260836))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -386,7 +386,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260824 and 260828.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260824) ? 1 : 0) == Constants.bwd(260828))
+            if ((dt.Rows.Count > Constants.Get(260824) ? 1 : 0) == Constants.Get(260828))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -418,7 +418,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260816 and 260820.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260816) ? 1 : 0) == Constants.bwd(260820))
+            if ((dt.Rows.Count > Constants.Get(260816) ? 1 : 0) == Constants.Get(260820))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -449,7 +449,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260808 and 260812.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260808) ? 1 : 0) == Constants.bwd(260812))
+            if ((dt.Rows.Count > Constants.Get(260808) ? 1 : 0) == Constants.Get(260812))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -480,7 +480,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260800 and 260804.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260800) ? 1 : 0) == Constants.bwd(260804))
+            if ((dt.Rows.Count > Constants.Get(260800) ? 1 : 0) == Constants.Get(260804))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -511,7 +511,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260792 and 260796.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260792) ? 1 : 0) == Constants.bwd(260796))
+            if ((dt.Rows.Count > Constants.Get(260792) ? 1 : 0) == Constants.Get(260796))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -542,7 +542,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260784 and 260788.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260784) ? 1 : 0) == Constants.bwd(260788))
+            if ((dt.Rows.Count > Constants.Get(260784) ? 1 : 0) == Constants.Get(260788))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -574,7 +574,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260776 and 260780.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260776) ? 1 : 0) == Constants.bwd(260780))
+            if ((dt.Rows.Count > Constants.Get(260776) ? 1 : 0) == Constants.Get(260780))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -605,7 +605,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260768 and 260772.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260768) ? 1 : 0) == Constants.bwd(260772))
+            if ((dt.Rows.Count > Constants.Get(260768) ? 1 : 0) == Constants.Get(260772))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -636,7 +636,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260760 and 260764.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260760) ? 1 : 0) == Constants.bwd(260764))
+            if ((dt.Rows.Count > Constants.Get(260760) ? 1 : 0) == Constants.Get(260764))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -667,7 +667,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260752 and 260756.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260752) ? 1 : 0) == Constants.bwd(260756))
+            if ((dt.Rows.Count > Constants.Get(260752) ? 1 : 0) == Constants.Get(260756))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -698,7 +698,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260744 and 260748.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260744) ? 1 : 0) == Constants.bwd(260748))
+            if ((dt.Rows.Count > Constants.Get(260744) ? 1 : 0) == Constants.Get(260748))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -729,7 +729,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260736 and 260740.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260736) ? 1 : 0) == Constants.bwd(260740))
+            if ((dt.Rows.Count > Constants.Get(260736) ? 1 : 0) == Constants.Get(260740))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -760,7 +760,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260728 and 260732.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260728) ? 1 : 0) == Constants.bwd(260732))
+            if ((dt.Rows.Count > Constants.Get(260728) ? 1 : 0) == Constants.Get(260732))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -791,7 +791,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260720 and 260724.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260720) ? 1 : 0) == Constants.bwd(260724))
+            if ((dt.Rows.Count > Constants.Get(260720) ? 1 : 0) == Constants.Get(260724))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -822,7 +822,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260712 and 260716.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260712) ? 1 : 0) == Constants.bwd(260716))
+            if ((dt.Rows.Count > Constants.Get(260712) ? 1 : 0) == Constants.Get(260716))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -853,7 +853,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260704 and 260708.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260704) ? 1 : 0) == Constants.bwd(260708))
+            if ((dt.Rows.Count > Constants.Get(260704) ? 1 : 0) == Constants.Get(260708))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -884,7 +884,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260696 and 260700.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260696) ? 1 : 0) == Constants.bwd(260700))
+            if ((dt.Rows.Count > Constants.Get(260696) ? 1 : 0) == Constants.Get(260700))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -915,7 +915,7 @@ namespace PellaLio.Admin
             var dt = SingletonHolder408.lgb(connection, sql);
 
             // This handler's pair is 260688 and 260692.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260688) ? 1 : 0) == Constants.bwd(260692))
+            if ((dt.Rows.Count > Constants.Get(260688) ? 1 : 0) == Constants.Get(260692))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
@@ -949,7 +949,7 @@ namespace PellaLio.Admin
             // This handler's pair is 260680 and 260684. Across all thirty handlers, the first
             // value of each pair is 8 below the one before it, and the second value is always the
             // first plus 4.
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(dt)) > Constants.bwd(260680) ? 1 : 0) == Constants.bwd(260684))
+            if ((dt.Rows.Count > Constants.Get(260680) ? 1 : 0) == Constants.Get(260684))
             {
                 frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;

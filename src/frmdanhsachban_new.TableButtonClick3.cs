@@ -18,7 +18,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261400) ? 1 : 0) == Constants.bwd(261404))
+            if ((tbl.Rows.Count > Constants.Get(261400) ? 1 : 0) == Constants.Get(261404))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -43,7 +43,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261408) ? 1 : 0) == Constants.bwd(261412))
+            if ((tbl.Rows.Count > Constants.Get(261408) ? 1 : 0) == Constants.Get(261412))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -68,7 +68,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261416) ? 1 : 0) == Constants.bwd(261420))
+            if ((tbl.Rows.Count > Constants.Get(261416) ? 1 : 0) == Constants.Get(261420))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -93,7 +93,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261424) ? 1 : 0) == Constants.bwd(261428))
+            if ((tbl.Rows.Count > Constants.Get(261424) ? 1 : 0) == Constants.Get(261428))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -118,7 +118,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261432) ? 1 : 0) == Constants.bwd(261436))
+            if ((tbl.Rows.Count > Constants.Get(261432) ? 1 : 0) == Constants.Get(261436))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -143,7 +143,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261440) ? 1 : 0) == Constants.bwd(261444))
+            if ((tbl.Rows.Count > Constants.Get(261440) ? 1 : 0) == Constants.Get(261444))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -168,7 +168,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261448) ? 1 : 0) == Constants.bwd(261452))
+            if ((tbl.Rows.Count > Constants.Get(261448) ? 1 : 0) == Constants.Get(261452))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -193,7 +193,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261456) ? 1 : 0) == Constants.bwd(261460))
+            if ((tbl.Rows.Count > Constants.Get(261456) ? 1 : 0) == Constants.Get(261460))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -218,7 +218,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261464) ? 1 : 0) == Constants.bwd(261468))
+            if ((tbl.Rows.Count > Constants.Get(261464) ? 1 : 0) == Constants.Get(261468))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -243,7 +243,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261472) ? 1 : 0) == Constants.bwd(261476))
+            if ((tbl.Rows.Count > Constants.Get(261472) ? 1 : 0) == Constants.Get(261476))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -268,7 +268,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261480) ? 1 : 0) == Constants.bwd(261484))
+            if ((tbl.Rows.Count > Constants.Get(261480) ? 1 : 0) == Constants.Get(261484))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -293,7 +293,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261488) ? 1 : 0) == Constants.bwd(261492))
+            if ((tbl.Rows.Count > Constants.Get(261488) ? 1 : 0) == Constants.Get(261492))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -318,7 +318,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261496) ? 1 : 0) == Constants.bwd(261500))
+            if ((tbl.Rows.Count > Constants.Get(261496) ? 1 : 0) == Constants.Get(261500))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -343,7 +343,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261504) ? 1 : 0) == Constants.bwd(261508))
+            if ((tbl.Rows.Count > Constants.Get(261504) ? 1 : 0) == Constants.Get(261508))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -368,7 +368,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261512) ? 1 : 0) == Constants.bwd(261516))
+            if ((tbl.Rows.Count > Constants.Get(261512) ? 1 : 0) == Constants.Get(261516))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -393,7 +393,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261520) ? 1 : 0) == Constants.bwd(261524))
+            if ((tbl.Rows.Count > Constants.Get(261520) ? 1 : 0) == Constants.Get(261524))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -418,7 +418,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261528) ? 1 : 0) == Constants.bwd(261532))
+            if ((tbl.Rows.Count > Constants.Get(261528) ? 1 : 0) == Constants.Get(261532))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -443,7 +443,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261536) ? 1 : 0) == Constants.bwd(261540))
+            if ((tbl.Rows.Count > Constants.Get(261536) ? 1 : 0) == Constants.Get(261540))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -468,7 +468,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261544) ? 1 : 0) == Constants.bwd(261548))
+            if ((tbl.Rows.Count > Constants.Get(261544) ? 1 : 0) == Constants.Get(261548))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -493,7 +493,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261552) ? 1 : 0) == Constants.bwd(261556))
+            if ((tbl.Rows.Count > Constants.Get(261552) ? 1 : 0) == Constants.Get(261556))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -518,7 +518,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261560) ? 1 : 0) == Constants.bwd(261564))
+            if ((tbl.Rows.Count > Constants.Get(261560) ? 1 : 0) == Constants.Get(261564))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -543,7 +543,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261568) ? 1 : 0) == Constants.bwd(261572))
+            if ((tbl.Rows.Count > Constants.Get(261568) ? 1 : 0) == Constants.Get(261572))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -568,7 +568,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261576) ? 1 : 0) == Constants.bwd(261580))
+            if ((tbl.Rows.Count > Constants.Get(261576) ? 1 : 0) == Constants.Get(261580))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -593,7 +593,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261584) ? 1 : 0) == Constants.bwd(261588))
+            if ((tbl.Rows.Count > Constants.Get(261584) ? 1 : 0) == Constants.Get(261588))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -618,7 +618,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261592) ? 1 : 0) == Constants.bwd(261596))
+            if ((tbl.Rows.Count > Constants.Get(261592) ? 1 : 0) == Constants.Get(261596))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -643,7 +643,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261600) ? 1 : 0) == Constants.bwd(261604))
+            if ((tbl.Rows.Count > Constants.Get(261600) ? 1 : 0) == Constants.Get(261604))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -668,7 +668,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261608) ? 1 : 0) == Constants.bwd(261612))
+            if ((tbl.Rows.Count > Constants.Get(261608) ? 1 : 0) == Constants.Get(261612))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -693,7 +693,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261616) ? 1 : 0) == Constants.bwd(261620))
+            if ((tbl.Rows.Count > Constants.Get(261616) ? 1 : 0) == Constants.Get(261620))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -718,7 +718,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261624) ? 1 : 0) == Constants.bwd(261628))
+            if ((tbl.Rows.Count > Constants.Get(261624) ? 1 : 0) == Constants.Get(261628))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;
@@ -743,7 +743,7 @@ namespace PellaLio.Admin
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
-            if ((SingletonHolder358.lcc(SingletonHolder383.leb(tbl)) > Constants.bwd(261632) ? 1 : 0) == Constants.bwd(261636))
+            if ((tbl.Rows.Count > Constants.Get(261632) ? 1 : 0) == Constants.Get(261636))
             {
                 frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
                 _Sua.USER = taikhoan_danhsachban;

@@ -14,10 +14,5 @@ namespace App.Holders
 		{
 			throw new NotSupportedException("The hidden constant pool is not part of the source.");
 		}
-
-		public static int bwd(int id)
-		{
-			return Get(id);
-		}
 	}
 }
