@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using PellaLio;
 using App.Holders;
+using Utility;
 
 namespace PellaLio.Admin
 {
@@ -49,7 +50,7 @@ namespace PellaLio.Admin
         {
             // soban keeps the button text as read, untrimmed. Only the query uses the SqlNumber
             // form; the form and the refresh get this raw text.
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton01));
+            string soban = Cls.get_button_Topping_name(SlotButton01);
             // When SqlNumber yields NULL the condition becomes soban = NULL. Under standard SQL
             // null comparison that matches no row, so a non-numeric label leads to the new-booking
             // branch.
@@ -88,7 +89,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot02Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton02));
+            string soban = Cls.get_button_Topping_name(SlotButton02);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -115,7 +116,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot03Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton03));
+            string soban = Cls.get_button_Topping_name(SlotButton03);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -142,7 +143,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot04Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton04));
+            string soban = Cls.get_button_Topping_name(SlotButton04);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -169,7 +170,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot05Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton05));
+            string soban = Cls.get_button_Topping_name(SlotButton05);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -196,7 +197,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot06Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton06));
+            string soban = Cls.get_button_Topping_name(SlotButton06);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -223,7 +224,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot07Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton07));
+            string soban = Cls.get_button_Topping_name(SlotButton07);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -250,7 +251,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot08Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton08));
+            string soban = Cls.get_button_Topping_name(SlotButton08);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -277,7 +278,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot09Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton09));
+            string soban = Cls.get_button_Topping_name(SlotButton09);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -304,7 +305,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot10Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton10));
+            string soban = Cls.get_button_Topping_name(SlotButton10);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -331,7 +332,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot11Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton11));
+            string soban = Cls.get_button_Topping_name(SlotButton11);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -358,7 +359,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot12Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton12));
+            string soban = Cls.get_button_Topping_name(SlotButton12);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -385,7 +386,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot13Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton13));
+            string soban = Cls.get_button_Topping_name(SlotButton13);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -412,7 +413,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot14Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton14));
+            string soban = Cls.get_button_Topping_name(SlotButton14);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -439,7 +440,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot15Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton15));
+            string soban = Cls.get_button_Topping_name(SlotButton15);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -466,7 +467,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot16Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton16));
+            string soban = Cls.get_button_Topping_name(SlotButton16);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -493,7 +494,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot17Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton17));
+            string soban = Cls.get_button_Topping_name(SlotButton17);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -520,7 +521,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot18Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton18));
+            string soban = Cls.get_button_Topping_name(SlotButton18);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -547,7 +548,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot19Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton19));
+            string soban = Cls.get_button_Topping_name(SlotButton19);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -574,7 +575,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot20Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton20));
+            string soban = Cls.get_button_Topping_name(SlotButton20);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -601,7 +602,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot21Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton21));
+            string soban = Cls.get_button_Topping_name(SlotButton21);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -628,7 +629,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot22Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton22));
+            string soban = Cls.get_button_Topping_name(SlotButton22);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -655,7 +656,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot23Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton23));
+            string soban = Cls.get_button_Topping_name(SlotButton23);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -682,7 +683,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot24Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton24));
+            string soban = Cls.get_button_Topping_name(SlotButton24);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -709,7 +710,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot25Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton25));
+            string soban = Cls.get_button_Topping_name(SlotButton25);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -736,7 +737,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot26Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton26));
+            string soban = Cls.get_button_Topping_name(SlotButton26);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -763,7 +764,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot27Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton27));
+            string soban = Cls.get_button_Topping_name(SlotButton27);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -790,7 +791,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot28Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton28));
+            string soban = Cls.get_button_Topping_name(SlotButton28);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -817,7 +818,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot29Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton29));
+            string soban = Cls.get_button_Topping_name(SlotButton29);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)
@@ -844,7 +845,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnSlot30Click(object sender, EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(SlotButton30));
+            string soban = Cls.get_button_Topping_name(SlotButton30);
             string cau_query = QueryBuilder.mpd("select * from SoBan_Cashier where soban = ", SqlNumber(soban), " and trangthai_macdinh = 0 ");
             DataTable data = SingletonHolder408.lgb(connection, cau_query);
             if (data.Rows.Count == 0)

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using App.Holders;
+using Utility;
 
 namespace PellaLio.Admin
 {
@@ -31,7 +32,7 @@ namespace PellaLio.Admin
         {
             // The button's text is the table identifier. The same value feeds the query, the
             // dialog's table selection and the refresh, so all three always refer to one table.
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton3));
+            string sl = Cls.get_button_Topping_name(tableButton3);
             // The table text is escaped before it is placed between the two resource fragments,
             // because an unescaped quote would end the SQL literal. Every handler uses the same
             // two resource keys, so every table runs the same query shape.
@@ -80,7 +81,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton2Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton2));
+            string sl = Cls.get_button_Topping_name(tableButton2);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261888 and 261892 appear only in this handler.
@@ -109,7 +110,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton1Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton12));
+            string sl = Cls.get_button_Topping_name(tableButton12);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261896 and 261900 are used only here.
@@ -137,7 +138,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton19Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton192));
+            string sl = Cls.get_button_Topping_name(tableButton192);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261904 and 261908 are used only here.
@@ -164,7 +165,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton20Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton202));
+            string sl = Cls.get_button_Topping_name(tableButton202);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261912 and 261916 are used only here.
@@ -191,7 +192,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton18Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton182));
+            string sl = Cls.get_button_Topping_name(tableButton182);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261920 and 261924 are used only here.
@@ -218,7 +219,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton16Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton162));
+            string sl = Cls.get_button_Topping_name(tableButton162);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261928 and 261932 are used only here.
@@ -245,7 +246,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton17Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton172));
+            string sl = Cls.get_button_Topping_name(tableButton172);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261936 and 261940 are used only here.
@@ -272,7 +273,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton24Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton24));
+            string sl = Cls.get_button_Topping_name(tableButton24);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261944 and 261948 are used only here.
@@ -299,7 +300,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton25Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton25));
+            string sl = Cls.get_button_Topping_name(tableButton25);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261952 and 261956 are used only here.
@@ -326,7 +327,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton23Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton232));
+            string sl = Cls.get_button_Topping_name(tableButton232);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261960 and 261964 are used only here.
@@ -353,7 +354,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton21Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton212));
+            string sl = Cls.get_button_Topping_name(tableButton212);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261968 and 261972 are used only here.
@@ -380,7 +381,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton22Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton223));
+            string sl = Cls.get_button_Topping_name(tableButton223);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261976 and 261980 are used only here.
@@ -407,7 +408,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton9Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton296));
+            string sl = Cls.get_button_Topping_name(tableButton296);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261984 and 261988 are used only here.
@@ -434,7 +435,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton10Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton1011));
+            string sl = Cls.get_button_Topping_name(tableButton1011);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 261992 and 261996 are used only here.
@@ -461,7 +462,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton8Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton295));
+            string sl = Cls.get_button_Topping_name(tableButton295);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262000 and 262004 are used only here.
@@ -488,7 +489,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton6Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton293));
+            string sl = Cls.get_button_Topping_name(tableButton293);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262008 and 262012 are used only here.
@@ -515,7 +516,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton7Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton294));
+            string sl = Cls.get_button_Topping_name(tableButton294);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262016 and 262020 are used only here.
@@ -542,7 +543,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton14Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton1411));
+            string sl = Cls.get_button_Topping_name(tableButton1411);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262024 and 262028 are used only here.
@@ -570,7 +571,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton15Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton155));
+            string sl = Cls.get_button_Topping_name(tableButton155);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262032 and 262036 are used only here.
@@ -597,7 +598,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton13Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton136));
+            string sl = Cls.get_button_Topping_name(tableButton136);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262040 and 262044 are used only here.
@@ -624,7 +625,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton11Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton1111));
+            string sl = Cls.get_button_Topping_name(tableButton1111);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262048 and 262052 are used only here.
@@ -651,7 +652,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton12Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton1211));
+            string sl = Cls.get_button_Topping_name(tableButton1211);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262056 and 262060 are used only here.
@@ -678,7 +679,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton29Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton29));
+            string sl = Cls.get_button_Topping_name(tableButton29);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262064 and 262068 are used only here.
@@ -705,7 +706,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton30Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton30));
+            string sl = Cls.get_button_Topping_name(tableButton30);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262072 and 262076 are used only here.
@@ -732,7 +733,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton28Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton28));
+            string sl = Cls.get_button_Topping_name(tableButton28);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262080 and 262084 are used only here.
@@ -759,7 +760,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton26Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton26));
+            string sl = Cls.get_button_Topping_name(tableButton26);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262088 and 262092 are used only here.
@@ -786,7 +787,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton27Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton27));
+            string sl = Cls.get_button_Topping_name(tableButton27);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262096 and 262100 are used only here.
@@ -813,7 +814,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton4Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton291));
+            string sl = Cls.get_button_Topping_name(tableButton291);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262104 and 262108 are used only here.
@@ -840,7 +841,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTableButton5Click(object e, EventArgs s)
         {
-            string sl = ControlText.lxn(InstanceHolder268.npd(tableButton292));
+            string sl = Cls.get_button_Topping_name(tableButton292);
             string sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(sl), ResourceStrings.bwq(247799));
             DataTable kq = SingletonHolder408.lgb(connection, sql);
             // Keys 262112 and 262116 are used only here. The key pairs step by 4 from handler to

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using App.Holders;
+using Utility;
 using DevComponents.DotNetBar;
 
 namespace PellaLio.Admin
@@ -18,7 +19,7 @@ namespace PellaLio.Admin
         {
             // The table number is the button's own text. If that text differs from the number kept
             // in the table list, the lookup and both dialogs work on the wrong table.
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton303));
+            string soBan = Cls.get_button_Topping_name(this.TableButton303);
             // The command is soBan placed between the same two fixed resource strings in every
             // handler, so the lookups differ only by table number.
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
@@ -67,7 +68,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable29Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton293));
+            string soBan = Cls.get_button_Topping_name(this.TableButton293);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261168) ? 1 : 0) == Constants.Get(261172))
@@ -94,7 +95,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable28Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton283));
+            string soBan = Cls.get_button_Topping_name(this.TableButton283);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261176) ? 1 : 0) == Constants.Get(261180))
@@ -121,7 +122,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable27Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton273));
+            string soBan = Cls.get_button_Topping_name(this.TableButton273);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261184) ? 1 : 0) == Constants.Get(261188))
@@ -148,7 +149,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable26Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton263));
+            string soBan = Cls.get_button_Topping_name(this.TableButton263);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261192) ? 1 : 0) == Constants.Get(261196))
@@ -175,7 +176,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable25Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton253));
+            string soBan = Cls.get_button_Topping_name(this.TableButton253);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261200) ? 1 : 0) == Constants.Get(261204))
@@ -202,7 +203,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable24Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton243));
+            string soBan = Cls.get_button_Topping_name(this.TableButton243);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261208) ? 1 : 0) == Constants.Get(261212))
@@ -229,7 +230,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable23Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton233));
+            string soBan = Cls.get_button_Topping_name(this.TableButton233);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261216) ? 1 : 0) == Constants.Get(261220))
@@ -256,7 +257,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable22Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton223));
+            string soBan = Cls.get_button_Topping_name(this.TableButton223);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261224) ? 1 : 0) == Constants.Get(261228))
@@ -283,7 +284,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable21Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton213));
+            string soBan = Cls.get_button_Topping_name(this.TableButton213);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261232) ? 1 : 0) == Constants.Get(261236))
@@ -310,7 +311,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable20Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton203));
+            string soBan = Cls.get_button_Topping_name(this.TableButton203);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261240) ? 1 : 0) == Constants.Get(261244))
@@ -337,7 +338,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable19Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton193));
+            string soBan = Cls.get_button_Topping_name(this.TableButton193);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261248) ? 1 : 0) == Constants.Get(261252))
@@ -364,7 +365,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable18Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton183));
+            string soBan = Cls.get_button_Topping_name(this.TableButton183);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261256) ? 1 : 0) == Constants.Get(261260))
@@ -391,7 +392,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable17Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton173));
+            string soBan = Cls.get_button_Topping_name(this.TableButton173);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261264) ? 1 : 0) == Constants.Get(261268))
@@ -418,7 +419,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable16Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton163));
+            string soBan = Cls.get_button_Topping_name(this.TableButton163);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261272) ? 1 : 0) == Constants.Get(261276))
@@ -445,7 +446,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable15Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton153));
+            string soBan = Cls.get_button_Topping_name(this.TableButton153);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261280) ? 1 : 0) == Constants.Get(261284))
@@ -472,7 +473,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable14Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton143));
+            string soBan = Cls.get_button_Topping_name(this.TableButton143);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261288) ? 1 : 0) == Constants.Get(261292))
@@ -499,7 +500,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable13Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton133));
+            string soBan = Cls.get_button_Topping_name(this.TableButton133);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261296) ? 1 : 0) == Constants.Get(261300))
@@ -526,7 +527,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable12Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton123));
+            string soBan = Cls.get_button_Topping_name(this.TableButton123);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261304) ? 1 : 0) == Constants.Get(261308))
@@ -553,7 +554,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable11Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton113));
+            string soBan = Cls.get_button_Topping_name(this.TableButton113);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261312) ? 1 : 0) == Constants.Get(261316))
@@ -580,7 +581,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable10Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton103));
+            string soBan = Cls.get_button_Topping_name(this.TableButton103);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261320) ? 1 : 0) == Constants.Get(261324))
@@ -608,7 +609,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable9Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton92));
+            string soBan = Cls.get_button_Topping_name(this.TableButton92);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261328) ? 1 : 0) == Constants.Get(261332))
@@ -635,7 +636,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable8Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton82));
+            string soBan = Cls.get_button_Topping_name(this.TableButton82);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261336) ? 1 : 0) == Constants.Get(261340))
@@ -662,7 +663,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable7Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton72));
+            string soBan = Cls.get_button_Topping_name(this.TableButton72);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261344) ? 1 : 0) == Constants.Get(261348))
@@ -689,7 +690,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable6Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton62));
+            string soBan = Cls.get_button_Topping_name(this.TableButton62);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261352) ? 1 : 0) == Constants.Get(261356))
@@ -716,7 +717,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable5Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton52));
+            string soBan = Cls.get_button_Topping_name(this.TableButton52);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261360) ? 1 : 0) == Constants.Get(261364))
@@ -743,7 +744,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable4Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton42));
+            string soBan = Cls.get_button_Topping_name(this.TableButton42);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261368) ? 1 : 0) == Constants.Get(261372))
@@ -770,7 +771,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable3Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton32));
+            string soBan = Cls.get_button_Topping_name(this.TableButton32);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261376) ? 1 : 0) == Constants.Get(261380))
@@ -798,7 +799,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable2Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton2));
+            string soBan = Cls.get_button_Topping_name(this.TableButton2);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261384) ? 1 : 0) == Constants.Get(261388))
@@ -826,7 +827,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OnTable1Click2(object e, EventArgs s)
         {
-            string soBan = ControlText.lxn(InstanceHolder268.npd(this.TableButton110));
+            string soBan = Cls.get_button_Topping_name(this.TableButton110);
             string commandText = QueryBuilder.mpd(ResourceStrings.bwq(247736), soBan, ResourceStrings.bwq(247799));
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261392) ? 1 : 0) == Constants.Get(261396))

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using App.Holders;
+using Utility;
 
 namespace PellaLio.Admin
 {
@@ -20,7 +21,7 @@ namespace PellaLio.Admin
             // This one value is used in four places: the query, soban, cmbban and the refresh
             // call. Only the copy placed in the query is escaped. The forms and mzv get the text
             // exactly as read.
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton14));
+            var value = Cls.get_button_Topping_name(this.tableButton14);
             // The value goes into the SQL text between two resource strings, so it must pass
             // through EscapeSqlValue first.
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
@@ -67,7 +68,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable2Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton126));
+            var value = Cls.get_button_Topping_name(this.tableButton126);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -99,7 +100,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable3Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton127));
+            var value = Cls.get_button_Topping_name(this.tableButton127);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -130,7 +131,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable4Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton128));
+            var value = Cls.get_button_Topping_name(this.tableButton128);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -161,7 +162,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable5Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton129));
+            var value = Cls.get_button_Topping_name(this.tableButton129);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -192,7 +193,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable6Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton130));
+            var value = Cls.get_button_Topping_name(this.tableButton130);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -223,7 +224,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable7Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton131));
+            var value = Cls.get_button_Topping_name(this.tableButton131);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -254,7 +255,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable8Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton132));
+            var value = Cls.get_button_Topping_name(this.tableButton132);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -285,7 +286,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable9Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton133));
+            var value = Cls.get_button_Topping_name(this.tableButton133);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -317,7 +318,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable10Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton104));
+            var value = Cls.get_button_Topping_name(this.tableButton104);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -350,7 +351,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable11Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton11));
+            var value = Cls.get_button_Topping_name(this.tableButton11);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -381,7 +382,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable12Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton125));
+            var value = Cls.get_button_Topping_name(this.tableButton125);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -413,7 +414,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable13Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton134));
+            var value = Cls.get_button_Topping_name(this.tableButton134);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -444,7 +445,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable14Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton138));
+            var value = Cls.get_button_Topping_name(this.tableButton138);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -475,7 +476,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable15Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton139));
+            var value = Cls.get_button_Topping_name(this.tableButton139);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -506,7 +507,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable16Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton140));
+            var value = Cls.get_button_Topping_name(this.tableButton140);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -537,7 +538,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable17Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton141));
+            var value = Cls.get_button_Topping_name(this.tableButton141);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -569,7 +570,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable18Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton142));
+            var value = Cls.get_button_Topping_name(this.tableButton142);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -600,7 +601,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable19Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton143));
+            var value = Cls.get_button_Topping_name(this.tableButton143);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -631,7 +632,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable20Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton144));
+            var value = Cls.get_button_Topping_name(this.tableButton144);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -662,7 +663,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable21Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton145));
+            var value = Cls.get_button_Topping_name(this.tableButton145);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -693,7 +694,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable22Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton146));
+            var value = Cls.get_button_Topping_name(this.tableButton146);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -724,7 +725,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable23Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton147));
+            var value = Cls.get_button_Topping_name(this.tableButton147);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -755,7 +756,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable24Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton148));
+            var value = Cls.get_button_Topping_name(this.tableButton148);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -786,7 +787,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable25Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton149));
+            var value = Cls.get_button_Topping_name(this.tableButton149);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -817,7 +818,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable26Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton150));
+            var value = Cls.get_button_Topping_name(this.tableButton150);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -848,7 +849,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable27Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton151));
+            var value = Cls.get_button_Topping_name(this.tableButton151);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -879,7 +880,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable28Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton152));
+            var value = Cls.get_button_Topping_name(this.tableButton152);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -910,7 +911,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable29Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton153));
+            var value = Cls.get_button_Topping_name(this.tableButton153);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 
@@ -942,7 +943,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void OpenTable30Editor(object sender, EventArgs e)
         {
-            var value = ControlText.lxn(InstanceHolder268.npd(this.tableButton154));
+            var value = Cls.get_button_Topping_name(this.tableButton154);
             var sql = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(value), ResourceStrings.bwq(247799));
             var dt = SingletonHolder408.lgb(connection, sql);
 

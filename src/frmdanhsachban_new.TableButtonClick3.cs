@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using App.Holders;
+using Utility;
 using CauHinhSerVer_version2;
 using Connect_Server;
 using DevComponents.DotNetBar;
@@ -14,7 +15,7 @@ namespace PellaLio.Admin
 
         private void TableButton30Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton302));
+            string soban = Cls.get_button_Topping_name(TableButton302);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -39,7 +40,7 @@ namespace PellaLio.Admin
 
         private void TableButton29Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton292));
+            string soban = Cls.get_button_Topping_name(TableButton292);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -64,7 +65,7 @@ namespace PellaLio.Admin
 
         private void TableButton28Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton282));
+            string soban = Cls.get_button_Topping_name(TableButton282);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -89,7 +90,7 @@ namespace PellaLio.Admin
 
         private void TableButton27Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton272));
+            string soban = Cls.get_button_Topping_name(TableButton272);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -114,7 +115,7 @@ namespace PellaLio.Admin
 
         private void TableButton26Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton262));
+            string soban = Cls.get_button_Topping_name(TableButton262);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -139,7 +140,7 @@ namespace PellaLio.Admin
 
         private void TableButton25Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton252));
+            string soban = Cls.get_button_Topping_name(TableButton252);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -164,7 +165,7 @@ namespace PellaLio.Admin
 
         private void TableButton24Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton242));
+            string soban = Cls.get_button_Topping_name(TableButton242);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -189,7 +190,7 @@ namespace PellaLio.Admin
 
         private void TableButton23Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton232));
+            string soban = Cls.get_button_Topping_name(TableButton232);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -214,7 +215,7 @@ namespace PellaLio.Admin
 
         private void TableButton22Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton222));
+            string soban = Cls.get_button_Topping_name(TableButton222);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -239,7 +240,7 @@ namespace PellaLio.Admin
 
         private void TableButton21Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton212));
+            string soban = Cls.get_button_Topping_name(TableButton212);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -264,7 +265,7 @@ namespace PellaLio.Admin
 
         private void TableButton20Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton202));
+            string soban = Cls.get_button_Topping_name(TableButton202);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -289,7 +290,7 @@ namespace PellaLio.Admin
 
         private void TableButton19Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton192));
+            string soban = Cls.get_button_Topping_name(TableButton192);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -314,7 +315,7 @@ namespace PellaLio.Admin
 
         private void TableButton18Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton182));
+            string soban = Cls.get_button_Topping_name(TableButton182);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -339,7 +340,7 @@ namespace PellaLio.Admin
 
         private void TableButton17Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton172));
+            string soban = Cls.get_button_Topping_name(TableButton172);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -364,7 +365,7 @@ namespace PellaLio.Admin
 
         private void TableButton16Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton162));
+            string soban = Cls.get_button_Topping_name(TableButton162);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -389,7 +390,7 @@ namespace PellaLio.Admin
 
         private void TableButton15Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton152));
+            string soban = Cls.get_button_Topping_name(TableButton152);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -414,7 +415,7 @@ namespace PellaLio.Admin
 
         private void TableButton14Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton142));
+            string soban = Cls.get_button_Topping_name(TableButton142);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -439,7 +440,7 @@ namespace PellaLio.Admin
 
         private void TableButton13Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton132));
+            string soban = Cls.get_button_Topping_name(TableButton132);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -464,7 +465,7 @@ namespace PellaLio.Admin
 
         private void TableButton12Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton122));
+            string soban = Cls.get_button_Topping_name(TableButton122);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -489,7 +490,7 @@ namespace PellaLio.Admin
 
         private void TableButton11Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton112));
+            string soban = Cls.get_button_Topping_name(TableButton112);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -514,7 +515,7 @@ namespace PellaLio.Admin
 
         private void TableButton10Click3(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton102));
+            string soban = Cls.get_button_Topping_name(TableButton102);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -539,7 +540,7 @@ namespace PellaLio.Admin
 
         private void TableButton9Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton9));
+            string soban = Cls.get_button_Topping_name(TableButton9);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -564,7 +565,7 @@ namespace PellaLio.Admin
 
         private void TableButton8Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton8));
+            string soban = Cls.get_button_Topping_name(TableButton8);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -589,7 +590,7 @@ namespace PellaLio.Admin
 
         private void TableButton7Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton7));
+            string soban = Cls.get_button_Topping_name(TableButton7);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -614,7 +615,7 @@ namespace PellaLio.Admin
 
         private void TableButton6Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton6));
+            string soban = Cls.get_button_Topping_name(TableButton6);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -639,7 +640,7 @@ namespace PellaLio.Admin
 
         private void TableButton5Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton5));
+            string soban = Cls.get_button_Topping_name(TableButton5);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -664,7 +665,7 @@ namespace PellaLio.Admin
 
         private void TableButton4Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton4));
+            string soban = Cls.get_button_Topping_name(TableButton4);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -689,7 +690,7 @@ namespace PellaLio.Admin
 
         private void TableButton3Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton3));
+            string soban = Cls.get_button_Topping_name(TableButton3);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -714,7 +715,7 @@ namespace PellaLio.Admin
 
         private void TableButton2Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton201));
+            string soban = Cls.get_button_Topping_name(TableButton201);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
@@ -739,7 +740,7 @@ namespace PellaLio.Admin
 
         private void TableButton1Click(object sender, System.EventArgs e)
         {
-            string soban = ControlText.lxn(InstanceHolder268.npd(TableButton1));
+            string soban = Cls.get_button_Topping_name(TableButton1);
             string sQuery = QueryBuilder.mpd(ResourceStrings.bwq(247736), EscapeSqlValue(soban), ResourceStrings.bwq(247799));
             DataTable tbl = SingletonHolder408.lgb(connection, sQuery);
 
