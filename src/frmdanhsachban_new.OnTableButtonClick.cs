@@ -48,7 +48,7 @@ namespace PellaLio.Admin
             {
                 // The new-booking dialog gets the account and the combo-box selection but not
                 // soban, which only the edit dialog receives.
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 // The account is handed over before the dialog runs, so it is already set while
                 // the dialog is open.
                 f.USER = taikhoan_danhsachban;
@@ -64,7 +64,7 @@ namespace PellaLio.Admin
             else
             {
                 // The edit-booking branch, taken whenever the flag comparison above is false.
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 // The edit dialog receives the table twice, here in soban and below in its combo
                 // box. Both are set before the dialog runs and both use the same text.
@@ -87,7 +87,7 @@ namespace PellaLio.Admin
             // Keys 261888 and 261892 appear only in this handler.
             if ((kq.Rows.Count > Constants.Get(261888) ? 1 : 0) != Constants.Get(261892))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -95,7 +95,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -116,7 +116,7 @@ namespace PellaLio.Admin
             // Keys 261896 and 261900 are used only here.
             if ((kq.Rows.Count > Constants.Get(261896) ? 1 : 0) != Constants.Get(261900))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -124,7 +124,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -144,7 +144,7 @@ namespace PellaLio.Admin
             // Keys 261904 and 261908 are used only here.
             if ((kq.Rows.Count > Constants.Get(261904) ? 1 : 0) != Constants.Get(261908))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -152,7 +152,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -171,7 +171,7 @@ namespace PellaLio.Admin
             // Keys 261912 and 261916 are used only here.
             if ((kq.Rows.Count > Constants.Get(261912) ? 1 : 0) != Constants.Get(261916))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -179,7 +179,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -198,7 +198,7 @@ namespace PellaLio.Admin
             // Keys 261920 and 261924 are used only here.
             if ((kq.Rows.Count > Constants.Get(261920) ? 1 : 0) != Constants.Get(261924))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -206,7 +206,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -225,7 +225,7 @@ namespace PellaLio.Admin
             // Keys 261928 and 261932 are used only here.
             if ((kq.Rows.Count > Constants.Get(261928) ? 1 : 0) != Constants.Get(261932))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -233,7 +233,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -252,7 +252,7 @@ namespace PellaLio.Admin
             // Keys 261936 and 261940 are used only here.
             if ((kq.Rows.Count > Constants.Get(261936) ? 1 : 0) != Constants.Get(261940))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -260,7 +260,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -279,7 +279,7 @@ namespace PellaLio.Admin
             // Keys 261944 and 261948 are used only here.
             if ((kq.Rows.Count > Constants.Get(261944) ? 1 : 0) != Constants.Get(261948))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -287,7 +287,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -306,7 +306,7 @@ namespace PellaLio.Admin
             // Keys 261952 and 261956 are used only here.
             if ((kq.Rows.Count > Constants.Get(261952) ? 1 : 0) != Constants.Get(261956))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -314,7 +314,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -333,7 +333,7 @@ namespace PellaLio.Admin
             // Keys 261960 and 261964 are used only here.
             if ((kq.Rows.Count > Constants.Get(261960) ? 1 : 0) != Constants.Get(261964))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -341,7 +341,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -360,7 +360,7 @@ namespace PellaLio.Admin
             // Keys 261968 and 261972 are used only here.
             if ((kq.Rows.Count > Constants.Get(261968) ? 1 : 0) != Constants.Get(261972))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -368,7 +368,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -387,7 +387,7 @@ namespace PellaLio.Admin
             // Keys 261976 and 261980 are used only here.
             if ((kq.Rows.Count > Constants.Get(261976) ? 1 : 0) != Constants.Get(261980))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -395,7 +395,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -414,7 +414,7 @@ namespace PellaLio.Admin
             // Keys 261984 and 261988 are used only here.
             if ((kq.Rows.Count > Constants.Get(261984) ? 1 : 0) != Constants.Get(261988))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -422,7 +422,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -441,7 +441,7 @@ namespace PellaLio.Admin
             // Keys 261992 and 261996 are used only here.
             if ((kq.Rows.Count > Constants.Get(261992) ? 1 : 0) != Constants.Get(261996))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -449,7 +449,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -468,7 +468,7 @@ namespace PellaLio.Admin
             // Keys 262000 and 262004 are used only here.
             if ((kq.Rows.Count > Constants.Get(262000) ? 1 : 0) != Constants.Get(262004))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -476,7 +476,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -495,7 +495,7 @@ namespace PellaLio.Admin
             // Keys 262008 and 262012 are used only here.
             if ((kq.Rows.Count > Constants.Get(262008) ? 1 : 0) != Constants.Get(262012))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -503,7 +503,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -522,7 +522,7 @@ namespace PellaLio.Admin
             // Keys 262016 and 262020 are used only here.
             if ((kq.Rows.Count > Constants.Get(262016) ? 1 : 0) != Constants.Get(262020))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -530,7 +530,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -549,7 +549,7 @@ namespace PellaLio.Admin
             // Keys 262024 and 262028 are used only here.
             if ((kq.Rows.Count > Constants.Get(262024) ? 1 : 0) != Constants.Get(262028))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -557,7 +557,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -577,7 +577,7 @@ namespace PellaLio.Admin
             // Keys 262032 and 262036 are used only here.
             if ((kq.Rows.Count > Constants.Get(262032) ? 1 : 0) != Constants.Get(262036))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -585,7 +585,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER        = taikhoan_danhsachban;
                 f.soban       = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -604,7 +604,7 @@ namespace PellaLio.Admin
             // Keys 262040 and 262044 are used only here.
             if ((kq.Rows.Count > Constants.Get(262040) ? 1 : 0) != Constants.Get(262044))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -612,7 +612,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -631,7 +631,7 @@ namespace PellaLio.Admin
             // Keys 262048 and 262052 are used only here.
             if ((kq.Rows.Count > Constants.Get(262048) ? 1 : 0) != Constants.Get(262052))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -639,7 +639,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -658,7 +658,7 @@ namespace PellaLio.Admin
             // Keys 262056 and 262060 are used only here.
             if ((kq.Rows.Count > Constants.Get(262056) ? 1 : 0) != Constants.Get(262060))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -666,7 +666,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -685,7 +685,7 @@ namespace PellaLio.Admin
             // Keys 262064 and 262068 are used only here.
             if ((kq.Rows.Count > Constants.Get(262064) ? 1 : 0) != Constants.Get(262068))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -693,7 +693,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -712,7 +712,7 @@ namespace PellaLio.Admin
             // Keys 262072 and 262076 are used only here.
             if ((kq.Rows.Count > Constants.Get(262072) ? 1 : 0) != Constants.Get(262076))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -720,7 +720,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -739,7 +739,7 @@ namespace PellaLio.Admin
             // Keys 262080 and 262084 are used only here.
             if ((kq.Rows.Count > Constants.Get(262080) ? 1 : 0) != Constants.Get(262084))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -747,7 +747,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -766,7 +766,7 @@ namespace PellaLio.Admin
             // Keys 262088 and 262092 are used only here.
             if ((kq.Rows.Count > Constants.Get(262088) ? 1 : 0) != Constants.Get(262092))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -774,7 +774,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -793,7 +793,7 @@ namespace PellaLio.Admin
             // Keys 262096 and 262100 are used only here.
             if ((kq.Rows.Count > Constants.Get(262096) ? 1 : 0) != Constants.Get(262100))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -801,7 +801,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -820,7 +820,7 @@ namespace PellaLio.Admin
             // Keys 262104 and 262108 are used only here.
             if ((kq.Rows.Count > Constants.Get(262104) ? 1 : 0) != Constants.Get(262108))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -828,7 +828,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);
@@ -848,7 +848,7 @@ namespace PellaLio.Admin
             // handler, and no pair is shared.
             if ((kq.Rows.Count > Constants.Get(262112) ? 1 : 0) != Constants.Get(262116))
             {
-                frmdatban_cashier_them f = InstanceHolder250.nns();
+                frmdatban_cashier_them f = new frmdatban_cashier_them();
                 f.USER = taikhoan_danhsachban;
                 Holder358.kvm(f.cmbban, sl);
                 DialogResult kqla = DialogRunner.lzp(f);
@@ -856,7 +856,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_sua f = InstanceHolder232.nmi();
+                frmdatban_cashier_sua f = new frmdatban_cashier_sua();
                 f.USER = taikhoan_danhsachban;
                 f.soban = sl;
                 Holder358.kvm(f.cmbban, sl);

@@ -34,7 +34,7 @@ namespace PellaLio.Admin
             if ((dt.Rows.Count > Constants.Get(261160) ? 1 : 0) == Constants.Get(261164))
             {
                 // Edit branch: the table already has a booking.
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 // USER is set before the dialog is shown so that it opens for the account logged
                 // in on this screen.
                 frm.USER = this.taikhoan_danhsachban;
@@ -52,7 +52,7 @@ namespace PellaLio.Admin
             else
             {
                 // New-booking branch: unlike the edit branch, no soban is set.
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -73,7 +73,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261168) ? 1 : 0) == Constants.Get(261172))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -82,7 +82,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -100,7 +100,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261176) ? 1 : 0) == Constants.Get(261180))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -109,7 +109,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -127,7 +127,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261184) ? 1 : 0) == Constants.Get(261188))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -136,7 +136,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -154,7 +154,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261192) ? 1 : 0) == Constants.Get(261196))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -163,7 +163,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -181,7 +181,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261200) ? 1 : 0) == Constants.Get(261204))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -190,7 +190,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -208,7 +208,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261208) ? 1 : 0) == Constants.Get(261212))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -217,7 +217,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -235,7 +235,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261216) ? 1 : 0) == Constants.Get(261220))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -244,7 +244,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -262,7 +262,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261224) ? 1 : 0) == Constants.Get(261228))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -271,7 +271,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -289,7 +289,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261232) ? 1 : 0) == Constants.Get(261236))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -298,7 +298,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -316,7 +316,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261240) ? 1 : 0) == Constants.Get(261244))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -325,7 +325,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -343,7 +343,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261248) ? 1 : 0) == Constants.Get(261252))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -352,7 +352,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -370,7 +370,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261256) ? 1 : 0) == Constants.Get(261260))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -379,7 +379,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -397,7 +397,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261264) ? 1 : 0) == Constants.Get(261268))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -406,7 +406,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -424,7 +424,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261272) ? 1 : 0) == Constants.Get(261276))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -433,7 +433,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -451,7 +451,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261280) ? 1 : 0) == Constants.Get(261284))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -460,7 +460,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -478,7 +478,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261288) ? 1 : 0) == Constants.Get(261292))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -487,7 +487,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -505,7 +505,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261296) ? 1 : 0) == Constants.Get(261300))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -514,7 +514,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -532,7 +532,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261304) ? 1 : 0) == Constants.Get(261308))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -541,7 +541,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -559,7 +559,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261312) ? 1 : 0) == Constants.Get(261316))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -568,7 +568,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -586,7 +586,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261320) ? 1 : 0) == Constants.Get(261324))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -595,7 +595,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -614,7 +614,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261328) ? 1 : 0) == Constants.Get(261332))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -623,7 +623,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -641,7 +641,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261336) ? 1 : 0) == Constants.Get(261340))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -650,7 +650,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -668,7 +668,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261344) ? 1 : 0) == Constants.Get(261348))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -677,7 +677,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -695,7 +695,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261352) ? 1 : 0) == Constants.Get(261356))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -704,7 +704,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -722,7 +722,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261360) ? 1 : 0) == Constants.Get(261364))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -731,7 +731,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -749,7 +749,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261368) ? 1 : 0) == Constants.Get(261372))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -758,7 +758,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -776,7 +776,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261376) ? 1 : 0) == Constants.Get(261380))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -785,7 +785,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -804,7 +804,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261384) ? 1 : 0) == Constants.Get(261388))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -813,7 +813,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);
@@ -832,7 +832,7 @@ namespace PellaLio.Admin
             DataTable dt = SingletonHolder408.lgb(this.connection, commandText);
             if ((dt.Rows.Count > Constants.Get(261392) ? 1 : 0) == Constants.Get(261396))
             {
-                frmdatban_cashier_sua frm = InstanceHolder232.nmi();
+                frmdatban_cashier_sua frm = new frmdatban_cashier_sua();
                 frm.USER = this.taikhoan_danhsachban;
                 frm.soban = soBan;
                 Holder358.kvm(frm.cmbban, soBan);
@@ -841,7 +841,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them frm2 = InstanceHolder250.nns();
+                frmdatban_cashier_them frm2 = new frmdatban_cashier_them();
                 frm2.USER = this.taikhoan_danhsachban;
                 Holder358.kvm(frm2.cmbban, soBan);
                 DialogRunner.lzp(frm2);

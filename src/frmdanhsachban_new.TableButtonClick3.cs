@@ -21,7 +21,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261400) ? 1 : 0) == Constants.Get(261404))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -30,7 +30,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -46,7 +46,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261408) ? 1 : 0) == Constants.Get(261412))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -55,7 +55,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -71,7 +71,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261416) ? 1 : 0) == Constants.Get(261420))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -80,7 +80,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -96,7 +96,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261424) ? 1 : 0) == Constants.Get(261428))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -105,7 +105,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -121,7 +121,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261432) ? 1 : 0) == Constants.Get(261436))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -130,7 +130,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -146,7 +146,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261440) ? 1 : 0) == Constants.Get(261444))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -155,7 +155,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -171,7 +171,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261448) ? 1 : 0) == Constants.Get(261452))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -180,7 +180,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -196,7 +196,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261456) ? 1 : 0) == Constants.Get(261460))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -205,7 +205,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -221,7 +221,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261464) ? 1 : 0) == Constants.Get(261468))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -230,7 +230,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -246,7 +246,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261472) ? 1 : 0) == Constants.Get(261476))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -255,7 +255,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -271,7 +271,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261480) ? 1 : 0) == Constants.Get(261484))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -280,7 +280,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -296,7 +296,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261488) ? 1 : 0) == Constants.Get(261492))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -305,7 +305,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -321,7 +321,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261496) ? 1 : 0) == Constants.Get(261500))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -330,7 +330,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -346,7 +346,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261504) ? 1 : 0) == Constants.Get(261508))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -355,7 +355,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -371,7 +371,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261512) ? 1 : 0) == Constants.Get(261516))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -380,7 +380,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -396,7 +396,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261520) ? 1 : 0) == Constants.Get(261524))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -405,7 +405,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -421,7 +421,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261528) ? 1 : 0) == Constants.Get(261532))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -430,7 +430,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -446,7 +446,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261536) ? 1 : 0) == Constants.Get(261540))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -455,7 +455,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -471,7 +471,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261544) ? 1 : 0) == Constants.Get(261548))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -480,7 +480,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -496,7 +496,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261552) ? 1 : 0) == Constants.Get(261556))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -505,7 +505,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -521,7 +521,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261560) ? 1 : 0) == Constants.Get(261564))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -530,7 +530,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -546,7 +546,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261568) ? 1 : 0) == Constants.Get(261572))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -555,7 +555,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -571,7 +571,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261576) ? 1 : 0) == Constants.Get(261580))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -580,7 +580,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -596,7 +596,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261584) ? 1 : 0) == Constants.Get(261588))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -605,7 +605,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -621,7 +621,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261592) ? 1 : 0) == Constants.Get(261596))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -630,7 +630,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -646,7 +646,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261600) ? 1 : 0) == Constants.Get(261604))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -655,7 +655,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -671,7 +671,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261608) ? 1 : 0) == Constants.Get(261612))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -680,7 +680,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -696,7 +696,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261616) ? 1 : 0) == Constants.Get(261620))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -705,7 +705,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -721,7 +721,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261624) ? 1 : 0) == Constants.Get(261628))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -730,7 +730,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
@@ -746,7 +746,7 @@ namespace PellaLio.Admin
 
             if ((tbl.Rows.Count > Constants.Get(261632) ? 1 : 0) == Constants.Get(261636))
             {
-                frmdatban_cashier_sua _Sua = InstanceHolder232.nmi();
+                frmdatban_cashier_sua _Sua = new frmdatban_cashier_sua();
                 _Sua.USER = taikhoan_danhsachban;
                 _Sua.soban = soban;
                 Holder358.kvm(_Sua.cmbban, soban);
@@ -755,7 +755,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                frmdatban_cashier_them _Them = InstanceHolder250.nns();
+                frmdatban_cashier_them _Them = new frmdatban_cashier_them();
                 _Them.USER = taikhoan_danhsachban;
                 Holder358.kvm(_Them.cmbban, soban);
                 DialogRunner.lzp(_Them);
