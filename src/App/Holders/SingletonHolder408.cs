@@ -7,14 +7,9 @@ namespace App.Holders
 	/// <summary>Runs a query.</summary>
 	internal static class SingletonHolder408
 	{
-		public static DataTable GetDataTable(DatabaseConnection connection, string query)
-		{
-			return clsCommon.getDatalTable(connection, query);
-		}
-
 		public static DataTable lgb(DatabaseConnection connection, string query)
 		{
-			return GetDataTable(connection, query);
+			return clsCommon.getDatalTable(connection, query);
 		}
 	}
 }
